@@ -1,0 +1,30 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace UniRx.Diagnostics
+{
+	public static class LogEntryExtensions
+	{
+		private static readonly nint NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0;
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 557829, XrefRangeEnd = 557838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public static unsafe Il2CppSystem.IDisposable LogToUnityDebug(this Il2CppSystem.IObservable<LogEntry> source)
+		{
+			nint* args = stackalloc nint[1];
+			// The cast ties the call to Il2CppObjectBase; a null source passes its pointer as the
+			// single argument slot.
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)source);
+			nint exception;
+			// The target is null (0) because the native method is static.
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0, 0, (void**)args, out exception);
+			// Throws if the native call reported an exception, so a result is returned only on
+			// success.
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			// A zero pointer maps to null.
+			return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(result);
+		}
+	}
+}
