@@ -78,6 +78,76 @@ public static class MathUtil
     private static readonly nint NativeMethodInfoPtr_Max_Int64Array;
 
     /// <summary>
+    /// Resolves the handles above against the game's class, fields by name and methods by their
+    /// signature. A static class has no pointer store, so the class pointer stays a local.
+    /// </summary>
+    static MathUtil()
+    {
+        nint classPtr = IL2CPP.GetIl2CppClass("Utils.dll", "Utils", "MathUtil");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_PI = IL2CPP.GetIl2CppField(classPtr, "PI");
+        NativeFieldInfoPtr_PI_2 = IL2CPP.GetIl2CppField(classPtr, "PI_2");
+        NativeFieldInfoPtr_PI_3 = IL2CPP.GetIl2CppField(classPtr, "PI_3");
+        NativeFieldInfoPtr_PI_4 = IL2CPP.GetIl2CppField(classPtr, "PI_4");
+        NativeFieldInfoPtr_PI_8 = IL2CPP.GetIl2CppField(classPtr, "PI_8");
+        NativeFieldInfoPtr_PI_16 = IL2CPP.GetIl2CppField(classPtr, "PI_16");
+        NativeFieldInfoPtr_TWO_PI = IL2CPP.GetIl2CppField(classPtr, "TWO_PI");
+        NativeFieldInfoPtr_THREE_PI_2 = IL2CPP.GetIl2CppField(classPtr, "THREE_PI_2");
+        NativeFieldInfoPtr_E = IL2CPP.GetIl2CppField(classPtr, "E");
+        NativeFieldInfoPtr_LN10 = IL2CPP.GetIl2CppField(classPtr, "LN10");
+        NativeFieldInfoPtr_LN2 = IL2CPP.GetIl2CppField(classPtr, "LN2");
+        NativeFieldInfoPtr_LOG10E = IL2CPP.GetIl2CppField(classPtr, "LOG10E");
+        NativeFieldInfoPtr_LOG2E = IL2CPP.GetIl2CppField(classPtr, "LOG2E");
+        NativeFieldInfoPtr_SQRT1_2 = IL2CPP.GetIl2CppField(classPtr, "SQRT1_2");
+        NativeFieldInfoPtr_SQRT2 = IL2CPP.GetIl2CppField(classPtr, "SQRT2");
+        NativeFieldInfoPtr_DEG_TO_RAD = IL2CPP.GetIl2CppField(classPtr, "DEG_TO_RAD");
+        NativeFieldInfoPtr_RAD_TO_DEG = IL2CPP.GetIl2CppField(classPtr, "RAD_TO_DEG");
+        NativeFieldInfoPtr_B_16 = IL2CPP.GetIl2CppField(classPtr, "B_16");
+        NativeFieldInfoPtr_B_31 = IL2CPP.GetIl2CppField(classPtr, "B_31");
+        NativeFieldInfoPtr_B_32 = IL2CPP.GetIl2CppField(classPtr, "B_32");
+        NativeFieldInfoPtr_B_48 = IL2CPP.GetIl2CppField(classPtr, "B_48");
+        NativeFieldInfoPtr_B_53 = IL2CPP.GetIl2CppField(classPtr, "B_53");
+        NativeFieldInfoPtr_B_63 = IL2CPP.GetIl2CppField(classPtr, "B_63");
+        NativeFieldInfoPtr_B_64_m1 = IL2CPP.GetIl2CppField(classPtr, "B_64_m1");
+        NativeFieldInfoPtr_ONE_THIRD = IL2CPP.GetIl2CppField(classPtr, "ONE_THIRD");
+        NativeFieldInfoPtr_TWO_THIRDS = IL2CPP.GetIl2CppField(classPtr, "TWO_THIRDS");
+        NativeFieldInfoPtr_ONE_SIXTH = IL2CPP.GetIl2CppField(classPtr, "ONE_SIXTH");
+        NativeFieldInfoPtr_COS_PI_3 = IL2CPP.GetIl2CppField(classPtr, "COS_PI_3");
+        NativeFieldInfoPtr_SIN_2PI_3 = IL2CPP.GetIl2CppField(classPtr, "SIN_2PI_3");
+        NativeFieldInfoPtr_CIRCLE_ALPHA = IL2CPP.GetIl2CppField(classPtr, "CIRCLE_ALPHA");
+        NativeFieldInfoPtr_ONN = IL2CPP.GetIl2CppField(classPtr, "ONN");
+        NativeFieldInfoPtr_OFF = IL2CPP.GetIl2CppField(classPtr, "OFF");
+        NativeFieldInfoPtr_SHORT_EPSILON = IL2CPP.GetIl2CppField(classPtr, "SHORT_EPSILON");
+        NativeFieldInfoPtr_PERC_EPSILON = IL2CPP.GetIl2CppField(classPtr, "PERC_EPSILON");
+        NativeFieldInfoPtr_EPSILON = IL2CPP.GetIl2CppField(classPtr, "EPSILON");
+        NativeFieldInfoPtr_EPSILON_SQR = IL2CPP.GetIl2CppField(classPtr, "EPSILON_SQR");
+        NativeFieldInfoPtr_DBL_EPSILON = IL2CPP.GetIl2CppField(classPtr, "DBL_EPSILON");
+        NativeFieldInfoPtr_MACHINE_SNG_EPSILON = IL2CPP.GetIl2CppField(classPtr, "MACHINE_SNG_EPSILON");
+        NativeMethodInfoPtr_ComputeMachineEpsilon = IL2CPP.GetIl2CppMethod(classPtr, false, "ComputeMachineEpsilon", "System.Single");
+        NativeMethodInfoPtr_Sum_Int16Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Sum", "System.Int16", "System.Int16[]");
+        NativeMethodInfoPtr_Sum_Int32Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Sum", "System.Int32", "System.Int32[]");
+        NativeMethodInfoPtr_Sum_Int64Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Sum", "System.Int64", "System.Int64[]");
+        NativeMethodInfoPtr_Sum_SingleArray = IL2CPP.GetIl2CppMethod(classPtr, false, "Sum", "System.Single", "System.Single[]");
+        NativeMethodInfoPtr_Product_Int16Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Product", "System.Single", "System.Int16[]");
+        NativeMethodInfoPtr_Product_Int32Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Product", "System.Single", "System.Int32[]");
+        NativeMethodInfoPtr_Product_Int64Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Product", "System.Single", "System.Int64[]");
+        NativeMethodInfoPtr_Product_SingleArray = IL2CPP.GetIl2CppMethod(classPtr, false, "Product", "System.Single", "System.Single[]");
+        NativeMethodInfoPtr_Product_SingleEnumerable = IL2CPP.GetIl2CppMethod(classPtr, false, "Product", "System.Single", "System.Collections.Generic.IEnumerable<System.Single>");
+        NativeMethodInfoPtr_Average_Int16Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Average", "System.Single", "System.Int16[]");
+        NativeMethodInfoPtr_Average_Int32Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Average", "System.Single", "System.Int32[]");
+        NativeMethodInfoPtr_Average_Int64Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Average", "System.Single", "System.Int64[]");
+        NativeMethodInfoPtr_Average_SingleArray = IL2CPP.GetIl2CppMethod(classPtr, false, "Average", "System.Single", "System.Single[]");
+        NativeMethodInfoPtr_Min_SingleArray = IL2CPP.GetIl2CppMethod(classPtr, false, "Min", "System.Single", "System.Single[]");
+        NativeMethodInfoPtr_Min_Int16Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Min", "System.Int16", "System.Int16[]");
+        NativeMethodInfoPtr_Min_Int32Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Min", "System.Int32", "System.Int32[]");
+        NativeMethodInfoPtr_Min_Int64Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Min", "System.Int64", "System.Int64[]");
+        NativeMethodInfoPtr_Max_SingleArray = IL2CPP.GetIl2CppMethod(classPtr, false, "Max", "System.Single", "System.Single[]");
+        NativeMethodInfoPtr_Max_Int16Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Max", "System.Int16", "System.Int16[]");
+        NativeMethodInfoPtr_Max_Int32Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Max", "System.Int32", "System.Int32[]");
+        NativeMethodInfoPtr_Max_Int64Array = IL2CPP.GetIl2CppMethod(classPtr, false, "Max", "System.Int64", "System.Int64[]");
+    }
+
+    /// <summary>
     /// Reference value for pi.
     /// </summary>
     public static float PI => GetStaticField<float>(NativeFieldInfoPtr_PI);

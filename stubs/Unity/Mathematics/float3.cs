@@ -1,0 +1,16 @@
+// Stand-in for Unity.Mathematics.float3.
+namespace Unity.Mathematics;
+
+public struct float3
+{
+    public float x;
+    public float y;
+    public float z;
+
+    public float3(float x, float y, float z)
+    {
+        this.x = x;
+        this.y = y;
+        this.z = z;
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Unity.Mathematics.float4x4: a 4x4 matrix stored by columns.
+namespace Unity.Mathematics;
+
+public struct float4x4
+{
+    public float4 c0;
+    public float4 c1;
+    public float4 c2;
+    public float4 c3;
+
+    public float4x4(float4 c0, float4 c1, float4 c2, float4 c3)
+    {
+        this.c0 = c0;
+        this.c1 = c1;
+        this.c2 = c2;
+        this.c3 = c3;
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for UnityEngine.Time: the engine's clocks, advanced by one fixed step each frame.
+namespace UnityEngine;
+
+public static class Time
+{
+    public static float time { get; internal set; }
+
+    public static float deltaTime { get; internal set; }
+
+    public static float unscaledTime { get; internal set; }
+
+    public static float unscaledDeltaTime { get; internal set; }
+
+    public static float realtimeSinceStartup { get; internal set; }
+
+    public static int frameCount { get; internal set; }
+
+    public static float timeScale { get; set; } = 1f;
+}
