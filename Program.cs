@@ -1,3 +1,7 @@
+using CodeStage.AdvancedFPSCounter;
+using Pathfinding;
+using UnityEngine;
+using UnityEngine.AI;
 using UnityPlayer;
 
 /// <summary>
@@ -24,5 +28,10 @@ public static class Program
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>
     public static void Scene()
     {
+        // The 2D navigation: a navmesh surface, and an agent that picks its destinations from a list.
+        new GameObject("NavMeshSurface2d").AddComponent<NavMeshSurface2d>();
+        new GameObject("AIDestinationSelector").AddComponent<AIDestinationSelector>();
+        // The FPS counter's tester panel.
+        new GameObject("APITester").AddComponent<APITester>();
     }
 }

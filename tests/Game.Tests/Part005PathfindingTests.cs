@@ -1,0 +1,9 @@
+using Xunit;
+
+namespace Game.Tests;
+
+public class Part005PathfindingTests
+{
+    [Fact]
+    public void ProxiesAreJoinedToTheHost() => ProxyJoin.AssertJoined("Pathfinding");
+}
