@@ -1,3 +1,7 @@
+using Il2CppInterop.Runtime.Injection;
+using SaveConverterTool;
+using SimpleSQL;
+using UnityEngine;
 using UnityPlayer;
 
 /// <summary>
@@ -19,10 +23,14 @@ public static class Program
     /// as the game's loader does before any of them is created.</summary>
     public static void Register()
     {
+        // The managed 13 -> 14 save converter overrides the native converter base.
+        ClassInjector.RegisterTypeInIl2Cpp<SaveConverter_GD_14>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>
     public static void Scene()
     {
+        // The SQLite database component; the engine sends it Awake and OnApplicationQuit.
+        new GameObject(nameof(SimpleSQLManager)).AddComponent<SimpleSQLManager>();
     }
 }

@@ -59,6 +59,24 @@ public abstract class SaveConvertSystem : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Calls the native static Convert, the entry that converts a save: three strings go in (the
+	/// native signature names them no further), the converted text comes back, and the native side
+	/// sets the flag through its address.
+	/// </summary>
+	public static unsafe string Convert(string arg0, string arg1, string arg2, ref bool converted)
+	{
+		global::System.IntPtr exc;
+		global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+		args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(arg0);
+		args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(arg1);
+		args[2] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(arg2);
+		args[3] = (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref converted);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SaveConverterTool.SaveConvertSystem.NativeMethodInfoPtr_Convert_Public_Static_String_String_String_String_byref_Boolean_0, default(global::System.IntPtr), (void**)args, out exc);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
+	}
+
+	/// <summary>
 	/// The order matters here. The class pointer is stored first because every later lookup reads
 	/// it. class_init then runs the native static initializer before any method pointer is resolved
 	/// or invoked.

@@ -126,7 +126,7 @@ namespace SaveConverterTool
                     // The field is read at the offset the runtime reports, not a fixed one.
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caughtFishToken));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    Il2CppObjectBase result;
+                    object? result;
                     // A zero pointer means the field is unset and maps to null.
                     if (!(intPtr2 == IntPtr.Zero))
                     {
@@ -144,7 +144,7 @@ namespace SaveConverterTool
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The write goes through the GC write barrier so the collector sees the new
                     // reference. A null value stores a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caughtFishToken)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caughtFishToken)), IL2CPP.Il2CppObjectBaseToPtr((object?)value));
                 }
             }
 

@@ -80,7 +80,7 @@ namespace SaveConverterTool
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = 0;
 			nint* args = stackalloc nint[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)rootObj);
+			*args = IL2CPP.Il2CppObjectBaseToPtr((object)rootObj);
 			// The whole upgrade runs inside the native runtime and changes the passed root object
 			// in place; nothing is returned.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SaveConverter_GD_08.NativeMethodInfoPtr_ConvertToTargetVersion_Public_Virtual_Void_JObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
@@ -227,7 +227,7 @@ namespace SaveConverterTool
 					// Reference fields are stored through the runtime write barrier so the native
 					// garbage collector sees the new reference; a plain pointer write would bypass
 					// it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(SaveConverter_GD_08.RootObjectClosure.NativeFieldInfoPtr_rootObj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(SaveConverter_GD_08.RootObjectClosure.NativeFieldInfoPtr_rootObj)), IL2CPP.Il2CppObjectBaseToPtr((object)value));
 				}
 			}
 		}
@@ -267,7 +267,7 @@ namespace SaveConverterTool
 				set
 				{
 					nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(SaveConverter_GD_08.FishfarmClosure.NativeFieldInfoPtr_fishfarmToken)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(SaveConverter_GD_08.FishfarmClosure.NativeFieldInfoPtr_fishfarmToken)), IL2CPP.Il2CppObjectBaseToPtr((object)value));
 				}
 			}
 
@@ -360,7 +360,7 @@ namespace SaveConverterTool
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = 0;
 				nint* args = stackalloc nint[1];
-				*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)property);
+				*args = IL2CPP.Il2CppObjectBaseToPtr((object)property);
 				nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The result comes back boxed, so it is unboxed and read as a bool.

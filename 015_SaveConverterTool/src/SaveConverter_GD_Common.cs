@@ -156,6 +156,18 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
+    public unsafe void Convert_Unidentified(Newtonsoft.Json.Linq.JObject rootObj, int missionID, int rewardItemIDToAdd, Il2CppStructArray<int> rewardItemIDs)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* ptr2 = stackalloc IntPtr[4];
+        ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(rootObj);
+        ptr2[1] = (IntPtr)(&missionID);
+        ptr2[2] = (IntPtr)(&rewardItemIDToAdd);
+        ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr(rewardItemIDs);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Unidentified_Private_Void_JObject_Int32_Int32_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out var ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
     public void Convert_Unidentified(Newtonsoft.Json.Linq.JObject rootObj, int missionID, int rewardItemIDToAdd, params int[] rewardItemIDs)
     {
         // The managed params array is wrapped in an Il2CppStructArray so the ids reach native code
@@ -202,6 +214,18 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
             IL2CPP.Il2CppObjectBaseToPtr(rootObj)
         };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Mission_Maro01_Private_Void_JObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out var ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public unsafe void Convert_BossItems(Newtonsoft.Json.Linq.JObject rootObj, int missionID, int bossItemToAdd, Il2CppStructArray<int> bossItemIDs)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* ptr2 = stackalloc IntPtr[4];
+        ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(rootObj);
+        ptr2[1] = (IntPtr)(&missionID);
+        ptr2[2] = (IntPtr)(&bossItemToAdd);
+        ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr(bossItemIDs);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_BossItems_Private_Void_JObject_Int32_Int32_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

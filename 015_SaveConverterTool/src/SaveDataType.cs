@@ -10,7 +10,8 @@ namespace SaveConverterTool
         UserOption,
         PlayerData,
         GameData,
-        PhotoData
+        PhotoData,
+        HomeCoffee
     }
 
 }

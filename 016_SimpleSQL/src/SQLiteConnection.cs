@@ -912,6 +912,50 @@ public partial class SQLiteConnection : Il2CppSystem.Object
 		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
+	/// <summary>
+	/// Like Execute, and the native side also reports its SQLite result code and error text
+	/// through the two out parameters.
+	/// </summary>
+	public unsafe int Execute(out SQLite3.Result result, out string errorMessage, string query, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
+	{
+		if ((object)args == null)
+		{
+			args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+		}
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		result = default;
+		IntPtr errorMessagePtr = IntPtr.Zero;
+		IntPtr* invokeArgs = stackalloc IntPtr[4];
+		invokeArgs[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref result);
+		invokeArgs[1] = (IntPtr)(&errorMessagePtr);
+		invokeArgs[2] = IL2CPP.ManagedStringToIl2Cpp(query);
+		invokeArgs[3] = IL2CPP.Il2CppObjectBaseToPtr(args);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Int32_byref_Result_byref_String_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)invokeArgs, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
+	}
+
+	/// <summary>
+	/// Typed query: the native side maps each row to a T in a native list.
+	/// </summary>
+	public unsafe Il2CppSystem.Collections.Generic.List<T> Query<T>(string query, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args) where T : new()
+	{
+		if ((object)args == null)
+		{
+			args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+		}
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* invokeArgs = stackalloc IntPtr[2];
+		invokeArgs[0] = IL2CPP.ManagedStringToIl2Cpp(query);
+		invokeArgs[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Query_Public_List_1_T_String_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)invokeArgs, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<T>>(ptr);
+	}
+
 	public Il2CppSystem.Collections.Generic.List<T> Query<T>(string query, params Il2CppSystem.Object[] args) where T : new()
 	{
 		// Same params wrapping, forwarded to the array overload of Query<T>.

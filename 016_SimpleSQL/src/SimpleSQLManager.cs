@@ -418,6 +418,51 @@ namespace SimpleSQL
         }
 
         /// <summary>
+        /// Like Execute, and the native side also reports its SQLite result code and error text
+        /// through the two out parameters.
+        /// </summary>
+        public unsafe int ExecuteWithResult(out SQLite3.Result result, out string errorMessage, string query, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
+        {
+            if (args == null)
+            {
+                args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+            }
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr empty = IntPtr.Zero;
+            result = default;
+            IntPtr errorMessagePtr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[4];
+            *intPtr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref result);
+            intPtr[1] = (IntPtr)(&errorMessagePtr);
+            intPtr[2] = IL2CPP.ManagedStringToIl2Cpp(query);
+            intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)args);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteWithResult_Public_Int32_byref_Result_byref_String_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out empty);
+            Il2CppException.RaiseExceptionIfNecessary(empty);
+            errorMessage = IL2CPP.Il2CppStringToManaged(errorMessagePtr);
+            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+        }
+
+        /// <summary>
+        /// Typed query: the native side maps each row to a T in a native list.
+        /// </summary>
+        public unsafe Il2CppSystem.Collections.Generic.List<T> Query<T>(string query, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args) where T : new()
+        {
+            if (args == null)
+            {
+                args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+            }
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr empty = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[2];
+            *intPtr = IL2CPP.ManagedStringToIl2Cpp(query);
+            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)args);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Query_Public_List_1_T_String_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out empty);
+            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr ptr = num;
+            return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<T>>(ptr) : null;
+        }
+
+        /// <summary>
         /// Untyped query against an explicit mapping. Rows come back as native objects in a native
         /// list.
         /// </summary>
@@ -461,6 +506,51 @@ namespace SimpleSQL
             Il2CppException.RaiseExceptionIfNecessary(empty);
             IntPtr ptr = num;
             return (num != 0) ? Il2CppObjectPool.Get<SimpleDataTable>(ptr) : null;
+        }
+
+        /// <summary>
+        /// The first row of the query as a T; recordExists tells an empty result apart from a row
+        /// whose fields hold default values.
+        /// </summary>
+        public unsafe T QueryFirstRecord<T>(out bool recordExists, string query, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args) where T : new()
+        {
+            if (args == null)
+            {
+                args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+            }
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr empty = IntPtr.Zero;
+            recordExists = false;
+            IntPtr* intPtr = stackalloc IntPtr[3];
+            *intPtr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref recordExists);
+            intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(query);
+            intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)args);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_QueryFirstRecord_Public_T_byref_Boolean_String_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out empty);
+            Il2CppException.RaiseExceptionIfNecessary(empty);
+            return IL2CPP.PointerToValueGeneric<T>(num, false, true);
+        }
+
+        /// <summary>
+        /// The first row of the query against an explicit mapping, as a native object.
+        /// </summary>
+        public unsafe Il2CppSystem.Object QueryFirstRecord(out bool recordExists, TableMapping map, string query, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
+        {
+            if (args == null)
+            {
+                args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+            }
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr empty = IntPtr.Zero;
+            recordExists = false;
+            IntPtr* intPtr = stackalloc IntPtr[4];
+            *intPtr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref recordExists);
+            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)map);
+            intPtr[2] = IL2CPP.ManagedStringToIl2Cpp(query);
+            intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)args);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryFirstRecord_Public_Object_byref_Boolean_TableMapping_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out empty);
+            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr ptr = num;
+            return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr) : null;
         }
 
         /// <summary>

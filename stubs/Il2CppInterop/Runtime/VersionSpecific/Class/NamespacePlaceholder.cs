@@ -1,5 +1,5 @@
-// Placeholder for the namespace Il2CppInterop.Runtime.VersionSpecific.Class, which files import without using any of its types.
-namespace Il2CppInterop.Runtime.VersionSpecific.Class;
+// Placeholder for the namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class, which files import without using any of its types.
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 
 internal static class ClassNamespacePlaceholder
 {
