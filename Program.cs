@@ -2,6 +2,9 @@ using CodeStage.AdvancedFPSCounter;
 using Pathfinding;
 using UnityEngine;
 using UnityEngine.AI;
+using Il2CppInterop.Runtime.Injection;
+using SaveConverterTool;
+using SimpleSQL;
 using UnityPlayer;
 
 /// <summary>
@@ -23,6 +26,8 @@ public static class Program
     /// as the game's loader does before any of them is created.</summary>
     public static void Register()
     {
+        // The managed 13 -> 14 save converter overrides the native converter base.
+        ClassInjector.RegisterTypeInIl2Cpp<SaveConverter_GD_14>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>
@@ -33,5 +38,7 @@ public static class Program
         new GameObject("AIDestinationSelector").AddComponent<AIDestinationSelector>();
         // The FPS counter's tester panel.
         new GameObject("APITester").AddComponent<APITester>();
+        // The SQLite database component; the engine sends it Awake and OnApplicationQuit.
+        new GameObject(nameof(SimpleSQLManager)).AddComponent<SimpleSQLManager>();
     }
 }

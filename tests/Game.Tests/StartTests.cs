@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using CodeStage.AdvancedFPSCounter;
 using Pathfinding;
+using SimpleSQL;
 using UnityEngine.AI;
 using UnityPlayer;
 using Xunit;
@@ -26,6 +27,7 @@ public class StartTests
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<NavMeshSurface2d>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<AIDestinationSelector>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<APITester>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<SimpleSQLManager>());
             Engine.Run(2);
             Engine.Quit();
         }
