@@ -1,3 +1,6 @@
+using Il2CppInterop.Runtime.Injection;
+using PixelCrushers;
+using UnityEngine;
 using UnityPlayer;
 
 /// <summary>
@@ -19,10 +22,16 @@ public static class Program
     /// as the game's loader does before any of them is created.</summary>
     public static void Register()
     {
+        ClassInjector.RegisterTypeInIl2Cpp<DontDestroyGameObject>();
+        ClassInjector.RegisterTypeInIl2Cpp<EnableOnStart>();
+        ClassInjector.RegisterTypeInIl2Cpp<StandardSceneTransitionManager>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>
     public static void Scene()
     {
+        new GameObject("Scene Transition Manager").AddComponent<StandardSceneTransitionManager>();
+        new GameObject("UI Localization Manager").AddComponent<UILocalizationManager>();
+        new GameObject("LOD Manager").AddComponent<LODManager>();
     }
 }

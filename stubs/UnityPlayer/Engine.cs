@@ -269,6 +269,14 @@ public static class Engine
             Frame();
     }
 
+    /// <summary>Another scene replaces this one: every object not kept with DontDestroyOnLoad is
+    /// destroyed (OnDisable, OnDestroy), as when the engine loads a scene.</summary>
+    public static void LoadScene()
+    {
+        foreach (var go in Objects.Where(go => go.transform.parent == null && !go.keepOnLoad).ToArray())
+            DestroyNow(go);
+    }
+
     /// <summary>The end of the game: OnApplicationQuit to every component, then every object is
     /// destroyed (OnDisable, OnDestroy).</summary>
     public static void Quit()

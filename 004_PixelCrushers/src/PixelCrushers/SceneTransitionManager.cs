@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices.CustomMarshalers;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -54,6 +53,12 @@ namespace PixelCrushers
 		public SceneTransitionManager(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>
+		/// Where the scene change stands, set by whatever loads the scene; the native class holds no
+		/// such state, so it is kept here.
+		/// </summary>
+		public TransitionState transitionState { get; set; }
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 884488, XrefRangeEnd = 884492, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -78,7 +78,7 @@ namespace PixelCrushers
         /// <summary>
         /// Fades the screen out.
         /// </summary>
-        public override IEnumerator LeaveScene()
+        public new IEnumerator LeaveScene()
         {
             if (leaveSceneTransition != null)
             {
@@ -122,7 +122,7 @@ namespace PixelCrushers
         /// <summary>
         /// Fades the screen back in.
         /// </summary>
-        public override IEnumerator EnterScene()
+        public new IEnumerator EnterScene()
         {
             if (enterSceneTransition != null)
             {

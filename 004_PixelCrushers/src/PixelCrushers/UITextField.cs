@@ -129,6 +129,25 @@ namespace PixelCrushers
 				IntPtr result = InvokeOnSelf(NativeMethodInfoPtr_get_color_Public_get_Color_0, null);
 				return *(Color*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
+			set
+			{
+				IntPtr* arguments = stackalloc IntPtr[1];
+				// A value-type argument goes in as a pointer to the value.
+				arguments[0] = (IntPtr)(&value);
+				InvokeOnSelf(NativeMethodInfoPtr_set_color_Public_set_Void_Color_0, (void**)arguments);
+			}
+		}
+
+		/// <summary>
+		/// The native class has no such member: it sets whether the wrapped text reads its markup.
+		/// </summary>
+		public Boolean isRichText
+		{
+			set
+			{
+				UnityEngine.UI.Text text = uiText;
+				if (text != null) text.supportRichText = value;
+			}
 		}
 
 		public unsafe GameObject gameObject

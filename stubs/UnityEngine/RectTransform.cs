@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.RectTransform: the transform of a UI element.
+using System;
+
+namespace UnityEngine;
+
+public sealed class RectTransform : Transform
+{
+    public RectTransform(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
