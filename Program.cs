@@ -1,10 +1,11 @@
 using CodeStage.AdvancedFPSCounter;
-using Pathfinding;
-using UnityEngine;
-using UnityEngine.AI;
 using Il2CppInterop.Runtime.Injection;
+using Pathfinding;
+using PixelCrushers;
 using SaveConverterTool;
 using SimpleSQL;
+using UnityEngine.AI;
+using UnityEngine;
 using UnityPlayer;
 
 /// <summary>
@@ -28,6 +29,10 @@ public static class Program
     {
         // The managed 13 -> 14 save converter overrides the native converter base.
         ClassInjector.RegisterTypeInIl2Cpp<SaveConverter_GD_14>();
+        // The managed components of PixelCrushers' core.
+        ClassInjector.RegisterTypeInIl2Cpp<DontDestroyGameObject>();
+        ClassInjector.RegisterTypeInIl2Cpp<EnableOnStart>();
+        ClassInjector.RegisterTypeInIl2Cpp<StandardSceneTransitionManager>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>
@@ -40,5 +45,9 @@ public static class Program
         new GameObject("APITester").AddComponent<APITester>();
         // The SQLite database component; the engine sends it Awake and OnApplicationQuit.
         new GameObject(nameof(SimpleSQLManager)).AddComponent<SimpleSQLManager>();
+        // PixelCrushers' managers: scene transitions, UI localization, LOD.
+        new GameObject("Scene Transition Manager").AddComponent<StandardSceneTransitionManager>();
+        new GameObject("UI Localization Manager").AddComponent<UILocalizationManager>();
+        new GameObject("LOD Manager").AddComponent<LODManager>();
     }
 }

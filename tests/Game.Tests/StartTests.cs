@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using CodeStage.AdvancedFPSCounter;
 using Pathfinding;
+using PixelCrushers;
 using SimpleSQL;
 using UnityEngine.AI;
 using UnityPlayer;
@@ -28,6 +29,9 @@ public class StartTests
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<AIDestinationSelector>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<APITester>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<SimpleSQLManager>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<StandardSceneTransitionManager>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<UILocalizationManager>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<LODManager>());
             Engine.Run(2);
             Engine.Quit();
         }
