@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using UnityPlayer;
 
 /// <summary>
@@ -19,6 +20,7 @@ public static class Program
     /// as the game's loader does before any of them is created.</summary>
     public static void Register()
     {
+        ClassInjector.RegisterTypeInIl2Cpp<LansaRo.Text.TextMeshProUnderlay>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>

@@ -137,6 +137,15 @@ public class EzText : UnityEngine.MonoBehaviour
             // counts as true.
             return *(sbyte*)((IntPtr)IL2CPP.il2cpp_object_unbox(ret)) != 0;
         }
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_set_visible_Public_Virtual_New_set_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
     }
 
     public virtual unsafe string text

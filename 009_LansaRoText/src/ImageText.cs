@@ -23,8 +23,8 @@ namespace LansaRo.Text
         /// <summary>
         /// Both lengths come from the last parse, so _parser must already be set.
         /// </summary>
-        public int length { get => _parser.parsedString.Length; }
-        public int displayLength { get => _parser.displayString.Length; }
+        public int length { get => _parser.pureLength; }
+        public int displayLength { get => _parser.FullString().Length; }
         int _prevLength;
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace LansaRo.Text
             get => source;
             set
             {
-                setter(value);
+                SetSource(value);
             }
         }
         public string rawText
@@ -96,8 +96,10 @@ namespace LansaRo.Text
         public void Refresh()
         {
             // Needs _presetContainer to be assigned.
-            _parser = _presetContainer.Parse(source);
-            this.text = _parser.displayString;
+            _parser = new ImageRichTextParser();
+            _parser.AddContainer(_presetContainer);
+            _parser.Parse(source, this);
+            base.text = _parser.FullString();
 
             foreach (var item in _images)
             {

@@ -8,12 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace LansaRo.Text.RichText
 {
-    public partial class TagInfo : Il2CppSystem.Object 
-    {
-        public TagInfo(System.IntPtr pointer) : base(pointer) { }
-        
-    }
-
     /// <summary>
     /// Typed view over a tag entry whose parsed payload is a D-derived TagData held in the data
     /// field.

@@ -195,6 +195,22 @@ namespace LansaRo.Text.RichText
 		{
 			return CreateOpen(richText, ref cursor, new Il2CppStructArray<char>(closeTags));
 		}
+
+		public unsafe T CreateOpen(string richText, ref int cursor, Il2CppStructArray<char> closeTags)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			fixed (int* cursorPtr = &cursor)
+			{
+				void** ptr = stackalloc void*[3];
+				ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(richText);
+				ptr[1] = cursorPtr;
+				ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(closeTags);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(TagInfoCreator<T>.NativeMethodInfoPtr_CreateOpen_Private_T_String_byref_Int32_Il2CppStructArray_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return IL2CPP.PointerToValueGeneric<T>(obj, false, true);
+			}
+		}
 	}
 
     /// <summary>
@@ -233,6 +249,17 @@ namespace LansaRo.Text.RichText
 				IL2CPP.il2cpp_field_static_get_value(TagInfoCreator<T, D>.NativeFieldInfoPtr_DataTag, &result);
 				return result;
 			}
+		}
+
+		public virtual unsafe T CreateInstance(D data)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TagInfoCreator<T, D>.NativeMethodInfoPtr_CreateInstance_Protected_Abstract_Virtual_New_T_D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.PointerToValueGeneric<T>(obj, false, true);
 		}
 
 		[CallerCount(0)]

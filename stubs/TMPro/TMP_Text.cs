@@ -1,0 +1,60 @@
+// Stand-in for TMPro.TMP_Text (TextMesh Pro): the base of its text components, with the settings
+// they draw by. A change of the text flags the component until its mesh is rebuilt.
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace TMPro;
+
+public class TMP_Text : Graphic
+{
+    /// <summary>The material of the default font asset, which every text keeps until another is set.</summary>
+    private static readonly Material DefaultFontMaterial = new();
+
+    private string textValue;
+
+    public TMP_Text(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public TMP_Text()
+    {
+    }
+
+    public virtual string text
+    {
+        get => textValue;
+        set
+        {
+            if (textValue == value)
+                return;
+            textValue = value;
+            havePropertiesChanged = true;
+        }
+    }
+
+    public bool havePropertiesChanged { get; set; }
+
+    public bool autoSizeTextContainer { get; set; }
+
+    public Color outlineColor { get; set; }
+
+    public float outlineWidth { get; set; }
+
+    public virtual Material fontSharedMaterial => DefaultFontMaterial;
+
+    public bool enableWordWrapping { get; set; } = true;
+
+    public HorizontalAlignmentOptions horizontalAlignment { get; set; } = HorizontalAlignmentOptions.Left;
+
+    public VerticalAlignmentOptions verticalAlignment { get; set; } = VerticalAlignmentOptions.Top;
+
+    public TextOverflowModes overflow { get; set; }
+
+    public float fontSize { get; set; } = 36f;
+
+    public FontWeight fontWeight { get; set; } = FontWeight.Regular;
+
+    public FontStyles fontStyle { get; set; }
+}

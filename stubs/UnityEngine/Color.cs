@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.Color: the engine's RGBA colour, laid out as the native struct.
+namespace UnityEngine;
+
+public struct Color
+{
+    public float r;
+    public float g;
+    public float b;
+    public float a;
+
+    public Color(float r, float g, float b, float a)
+    {
+        this.r = r;
+        this.g = g;
+        this.b = b;
+        this.a = a;
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.UI.Text (Unity's UI package): the legacy text component.
+using System;
+
+namespace UnityEngine.UI;
+
+public class Text : Graphic
+{
+    public Text(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public Text()
+    {
+    }
+}
