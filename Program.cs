@@ -33,6 +33,8 @@ public static class Program
         ClassInjector.RegisterTypeInIl2Cpp<DontDestroyGameObject>();
         ClassInjector.RegisterTypeInIl2Cpp<EnableOnStart>();
         ClassInjector.RegisterTypeInIl2Cpp<StandardSceneTransitionManager>();
+        // LansaRo's managed text underlay.
+        ClassInjector.RegisterTypeInIl2Cpp<LansaRo.Text.TextMeshProUnderlay>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>

@@ -7,4 +7,12 @@ public struct Color
     public float g;
     public float b;
     public float a;
+
+    public Color(float r, float g, float b, float a)
+    {
+        this.r = r;
+        this.g = g;
+        this.b = b;
+        this.a = a;
+    }
 }

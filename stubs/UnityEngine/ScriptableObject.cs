@@ -9,4 +9,8 @@ public class ScriptableObject : Object
         : base(pointer)
     {
     }
+
+    public ScriptableObject()
+    {
+    }
 }

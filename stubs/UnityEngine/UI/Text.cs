@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.UI.Text: a UI element that shows a string.
+// Stand-in for UnityEngine.UI.Text (Unity's UI package): the legacy text component.
 using System;
 
 namespace UnityEngine.UI;
 
-public class Text : MonoBehaviour
+public class Text : Graphic
 {
     public Text(IntPtr pointer)
         : base(pointer)
