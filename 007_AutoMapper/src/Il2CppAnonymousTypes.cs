@@ -42,8 +42,8 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 			// here before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A value-type result comes back boxed from the runtime invoke, hence
-			// valueTypeWrapperType is true, the opposite of the raw field readers.
-			return IL2CPP.PointerToValueGeneric<T0>(ptr, isFieldPointer: false, valueTypeWrapperType: true);
+			// valueTypeWouldBeBoxed is true, the opposite of the raw field readers.
+			return IL2CPP.PointerToValueGeneric<T0>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -58,7 +58,7 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 			IntPtr* intPtr = null;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapFromSource_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T1>(ptr, isFieldPointer: false, valueTypeWrapperType: true);
+			return IL2CPP.PointerToValueGeneric<T1>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -72,7 +72,7 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 			IntPtr* intPtr = null;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Property_Public_get_T2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T2>(ptr, isFieldPointer: false, valueTypeWrapperType: true);
+			return IL2CPP.PointerToValueGeneric<T2>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -87,7 +87,7 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 			IntPtr* intPtr = null;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Marker_Public_get_T3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T3>(ptr, isFieldPointer: false, valueTypeWrapperType: true);
+			return IL2CPP.PointerToValueGeneric<T3>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -204,7 +204,7 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LetExpression_i__Field));
 			// isFieldPointer is true because intPtr points at the field slot itself, not at a
 			// returned object, so a value type is read in place rather than unboxed.
-			return IL2CPP.PointerToValueGeneric<T0>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T0>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 
@@ -213,7 +213,7 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MapFromSource_i__Field));
-			return IL2CPP.PointerToValueGeneric<T1>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T1>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 
@@ -222,7 +222,7 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Property_i__Field));
-			return IL2CPP.PointerToValueGeneric<T2>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T2>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 
@@ -231,7 +231,7 @@ public sealed class __f__AnonymousType9<T0, T1, T2, T3> : Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Marker_i__Field));
-			return IL2CPP.PointerToValueGeneric<T3>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T3>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 }
@@ -255,7 +255,7 @@ public sealed class __f__AnonymousType10<T0, T1> : Object
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_genericInterface_Public_get_T0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// Any native exception reported in exc is raised before the result is converted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T0>(ptr, isFieldPointer: false, valueTypeWrapperType: true);
+			return IL2CPP.PointerToValueGeneric<T0>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -270,7 +270,7 @@ public sealed class __f__AnonymousType10<T0, T1> : Object
 			IntPtr* intPtr = null;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_genericInterfaceArguments_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T1>(ptr, isFieldPointer: false, valueTypeWrapperType: true);
+			return IL2CPP.PointerToValueGeneric<T1>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -359,9 +359,9 @@ public sealed class __f__AnonymousType10<T0, T1> : Object
 			// The offset is taken from the field handle every time and added to the object
 			// address; this getter runs no native method.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__genericInterface_i__Field));
-			// The field slot is read as a field, not as a boxed return, so valueTypeWrapperType is
+			// The field slot is read as a field, not as a boxed return, so valueTypeWouldBeBoxed is
 			// false.
-			return IL2CPP.PointerToValueGeneric<T0>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T0>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 
@@ -370,7 +370,7 @@ public sealed class __f__AnonymousType10<T0, T1> : Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__genericInterfaceArguments_i__Field));
-			return IL2CPP.PointerToValueGeneric<T1>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+			return IL2CPP.PointerToValueGeneric<T1>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 }

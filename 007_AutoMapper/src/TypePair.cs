@@ -4,13 +4,24 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using Il2CppInterop.Runtime;
 
 namespace AutoMapper
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [DebuggerDisplay("{SourceType}, {DestinationType}")]
-    public struct TypePair : IEquatable<TypePair>
+    public sealed class TypePair : Il2CppSystem.ValueType, IEquatable<TypePair>
     {
+        // The native TypePair that the proxies pass by value: a managed pair is also a native
+        // object of that class, and a pair read back from native code wraps its box.
+        static TypePair()
+        {
+            Il2CppClassPointerStore<TypePair>.NativeClassPtr = IL2CPP.GetIl2CppClass("AutoMapper.dll", "AutoMapper", "TypePair");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypePair>.NativeClassPtr);
+        }
+        public TypePair() { }
+        public TypePair(IntPtr pointer) : base(pointer) { }
+        public static bool operator ==(TypePair left, TypePair right) => left.Equals(right);
         public static bool operator !=(TypePair left, TypePair right) => !left.Equals(right);
         public TypePair(Type sourceType, Type destinationType) : this() => (SourceType, DestinationType) = (sourceType, destinationType);
         public Type SourceType { get; }

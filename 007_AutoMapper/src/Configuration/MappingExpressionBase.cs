@@ -42,8 +42,21 @@ namespace AutoMapper.Configuration
         /// Derives the type pair from the generic arguments, so it always agrees with TSource and
         /// TDestination.
         /// </summary>
-        protected MappingExpressionBase(MemberList memberList) : base(memberList, typeof(TSource), typeof(TDestination)) { }
-        protected MappingExpressionBase(MemberList memberList, TypePair types) : base(memberList, types) { }
+        protected unsafe MappingExpressionBase(MemberList memberList) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MappingExpressionBase<TSource, TDestination, TMappingExpression>>.NativeClassPtr))
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &memberList;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_MemberList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        protected unsafe MappingExpressionBase(MemberList memberList, TypePair types) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MappingExpressionBase<TSource, TDestination, TMappingExpression>>.NativeClassPtr))
+        {
+            void** args = stackalloc void*[2];
+            args[0] = &memberList;
+            args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(types));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_MemberList_TypePair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         /// <summary>
         /// Wraps an existing native object by pointer and does not call a native constructor.

@@ -18,11 +18,10 @@ namespace AutoMapper.Execution
 
     public abstract class DelegateFactory
     {
-        public static LockingConcurrentDictionary<Type, Func<object>> CtorCache { get; set; }
+        public static ConcurrentDictionary<Type, Func<object>> CtorCache { get; set; } = new();
 
         /// <summary>
-        /// Each type's factory is compiled once and reused from the cache; CtorCache must be
-        /// assigned before the first call.
+        /// Each type's factory is compiled once and reused from the cache.
         /// </summary>
         public static Func<object> CreateCtor(Type type) => CtorCache.GetOrAdd(type, GenerateConstructor);
 
@@ -39,9 +38,8 @@ namespace AutoMapper.Execution
         /// when the expression runs, instead of yielding null.
         /// </summary>
         public static Expression GenerateNonNullConstructorExpression(Type type)
-            => Coalesce(
-                GenerateConstructorExpression(type),
-                InvalidType(type, "an abstract class"));
+            => GenerateConstructorExpression(type) ??
+                InvalidType(type, "an abstract class");
 
         public static Expression GenerateConstructorExpression(Type type)
         {

@@ -15,12 +15,20 @@ namespace AutoMapper.Features;
 public static class FeatureExtensions
 {
     /// <summary>
-    /// These method handles are never assigned in this class, so every call relies on them being
-    /// set elsewhere before use.
+    /// These method handles are resolved once by the static constructor, by signature.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_Configure_Internal_Static_Void_Features_1_IGlobalFeature_MapperConfiguration_0;
     private static readonly IntPtr NativeMethodInfoPtr_Configure_Internal_Static_Void_Features_1_IMappingFeature_TypeMap_0;
     private static readonly IntPtr NativeMethodInfoPtr_Seal_Internal_Static_Void_Features_1_IRuntimeFeature_IConfigurationProvider_0;
+
+    static FeatureExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("AutoMapper.dll", "AutoMapper.Features", "FeatureExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_Configure_Internal_Static_Void_Features_1_IGlobalFeature_MapperConfiguration_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Configure", "System.Void", "AutoMapper.Features.Features`1<AutoMapper.Features.IGlobalFeature>", "AutoMapper.MapperConfiguration");
+        NativeMethodInfoPtr_Configure_Internal_Static_Void_Features_1_IMappingFeature_TypeMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Configure", "System.Void", "AutoMapper.Features.Features`1<AutoMapper.Features.IMappingFeature>", "AutoMapper.TypeMap");
+        NativeMethodInfoPtr_Seal_Internal_Static_Void_Features_1_IRuntimeFeature_IConfigurationProvider_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Seal", "System.Void", "AutoMapper.Features.Features`1<AutoMapper.Features.IRuntimeFeature>", "AutoMapper.IConfigurationProvider");
+    }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 683140, XrefRangeEnd = 683157, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -132,7 +132,7 @@ namespace AutoMapper.Configuration.Conventions
 			// There is no zero-pointer check here because TMemberMapper may be a value type.
 			// PointerToValueGeneric does the conversion for both value and reference type
 			// arguments.
-			return IL2CPP.PointerToValueGeneric<TMemberMapper>(intPtr, isWeakRef: false, isNewUse: true);
+			return IL2CPP.PointerToValueGeneric<TMemberMapper>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 
 		[CallerCount(2)]

@@ -13,6 +13,15 @@ public static class QueryMapperHelper
     private static readonly nint MissingMapExceptionForTypePairMethod;
     private static readonly nint MissingMapExceptionForTypesMethod;
 
+    static QueryMapperHelper()
+    {
+        nint classPtr = IL2CPP.GetIl2CppClass("AutoMapper.dll", "AutoMapper.QueryableExtensions.Impl", "QueryMapperHelper");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        CheckCustomSourceMethod = IL2CPP.GetIl2CppMethod(classPtr, false, "CheckCustomSource", "System.Linq.Expressions.Expression", "AutoMapper.IMemberMap", "AutoMapper.QueryableExtensions.ExpressionResolutionResult", "AutoMapper.QueryableExtensions.LetPropertyMaps");
+        MissingMapExceptionForTypePairMethod = IL2CPP.GetIl2CppMethod(classPtr, false, "MissingMapException", "System.Exception", "AutoMapper.TypePair");
+        MissingMapExceptionForTypesMethod = IL2CPP.GetIl2CppMethod(classPtr, false, "MissingMapException", "System.Exception", "System.Type", "System.Type");
+    }
+
     public static unsafe Expression CheckCustomSource(this IMemberMap memberMap, ExpressionResolutionResult expressionResolutionResult, LetPropertyMaps letPropertyMaps)
     {
         nint* arguments = stackalloc nint[3];

@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+/// <summary>
+/// Wraps a native two-member anonymous record, closed over the native classes of T0 and T1.
+/// </summary>
+[ObfuscatedName("<>f__AnonymousType2`2")]
+public sealed class __f__AnonymousType2<T0, T1> : Il2CppSystem.Object
+{
+	static __f__AnonymousType2()
+	{
+		Il2CppClassPointerStore<__f__AnonymousType2<T0, T1>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("AutoMapper.dll", "", "<>f__AnonymousType2`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr))
+		})).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__f__AnonymousType2<T0, T1>>.NativeClassPtr);
+	}
+
+	public __f__AnonymousType2(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for Il2CppSystem.Nullable<T>, the proxy of the game's System.Nullable<T> (a struct, so the
+// proxy wraps a box).
+using System;
+
+namespace Il2CppSystem;
+
+public sealed class Nullable<T> : ValueType where T : new()
+{
+    public Nullable(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
