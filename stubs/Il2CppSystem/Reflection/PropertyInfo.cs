@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem.Reflection;
 
-public class PropertyInfo : Object
+public class PropertyInfo : MemberInfo
 {
     public PropertyInfo(IntPtr pointer)
         : base(pointer)
