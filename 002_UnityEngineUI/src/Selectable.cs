@@ -21,5 +21,18 @@ public class Selectable : MonoBehaviour
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// A control that plain code adds to a game object gets a native object of its own class.
+	/// </summary>
+	protected Selectable()
+	{
+	}
+
+	/// <summary>
+	/// Whether the control takes clicks and selection (on, as the engine starts it). Plain code reads
+	/// and sets it, so it is kept on the managed side.
+	/// </summary>
+	public bool interactable { get; set; } = true;
 }
 }

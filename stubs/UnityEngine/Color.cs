@@ -15,4 +15,6 @@ public struct Color
         this.b = b;
         this.a = a;
     }
+
+    public static Color white => new Color(1f, 1f, 1f, 1f);
 }

@@ -29,4 +29,15 @@ public class Component : Object
     }
 
     public T GetComponent<T>() => owner.GetComponent<T>();
+
+    /// <summary>The first T on this game object or, depth first, on its active descendants.</summary>
+    public T GetComponentInChildren<T>() where T : class
+    {
+        if (owner.GetComponent<T>() is T own)
+            return own;
+        foreach (var child in owner.transform.children)
+            if (child.gameObject.activeInHierarchy && child.GetComponentInChildren<T>() is T found)
+                return found;
+        return null;
+    }
 }

@@ -114,7 +114,7 @@ public class AlertTrigger : DialogueEventStarter
 		{
 			get
 			{
-				nint num = (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IntPtr value = *(IntPtr*)(void*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 			}
@@ -133,7 +133,7 @@ public class AlertTrigger : DialogueEventStarter
 		{
 			get
 			{
-				nint num = (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IntPtr value = *(IntPtr*)(void*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AlertTrigger>(value);
 			}
@@ -248,7 +248,7 @@ public class AlertTrigger : DialogueEventStarter
 	{
 		get
 		{
-			nint num = (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localizedTextTable);
+			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localizedTextTable);
 			IntPtr value = *(IntPtr*)(void*)num;
 			// A zero field maps to null. Otherwise a pooled wrapper for the native object is
 			// returned.
@@ -303,7 +303,7 @@ public class AlertTrigger : DialogueEventStarter
 	{
 		get
 		{
-			nint num = (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_condition);
+			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_condition);
 			IntPtr value = *(IntPtr*)(void*)num;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Condition>(value);
 		}

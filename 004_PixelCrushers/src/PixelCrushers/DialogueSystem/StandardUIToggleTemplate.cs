@@ -129,7 +129,7 @@ public class StandardUIToggleTemplate : StandardUIContentTemplate
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe Toggle toggle
+	public unsafe UnityEngine.UI.Toggle toggle
 	{
 		get
 		{
@@ -137,10 +137,10 @@ public class StandardUIToggleTemplate : StandardUIContentTemplate
 			// Reads the reference stored at the field's offset from the native object's base
 			// address.
 			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toggle));
-			Toggle result;
+			UnityEngine.UI.Toggle result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Toggle>(intPtr2);
+				result = Il2CppObjectPool.Get<UnityEngine.UI.Toggle>(intPtr2);
 				return result;
 			}
 			result = null;

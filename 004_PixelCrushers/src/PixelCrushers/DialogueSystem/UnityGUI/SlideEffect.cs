@@ -23,7 +23,7 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
 		public float duration;
 		public GUIControl control;
 
-		public override System.Collections.IEnumerator Play()
+		public new System.Collections.IEnumerator Play()
 		{
 			var rect = control.frame;
 			var startTime = Time.time;
