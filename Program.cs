@@ -2,10 +2,13 @@ using CodeStage.AdvancedFPSCounter;
 using Il2CppInterop.Runtime.Injection;
 using Pathfinding;
 using PixelCrushers;
+using PixelCrushers.DialogueSystem;
+using PixelCrushers.DialogueSystem.UnityGUI;
 using SaveConverterTool;
 using SimpleSQL;
 using UnityEngine.AI;
 using UnityEngine;
+using UnityEngine.UI;
 using UnityPlayer;
 
 /// <summary>
@@ -33,6 +36,13 @@ public static class Program
         ClassInjector.RegisterTypeInIl2Cpp<DontDestroyGameObject>();
         ClassInjector.RegisterTypeInIl2Cpp<EnableOnStart>();
         ClassInjector.RegisterTypeInIl2Cpp<StandardSceneTransitionManager>();
+        // The Dialogue System's managed classes: a response button, the legacy-GUI slide and fade
+        // effects, the conversation saver and the Unity UI root.
+        ClassInjector.RegisterTypeInIl2Cpp<StandardUIResponseButton>();
+        ClassInjector.RegisterTypeInIl2Cpp<SlideEffect>();
+        ClassInjector.RegisterTypeInIl2Cpp<FadeEffect>();
+        ClassInjector.RegisterTypeInIl2Cpp<ConversationStateSaver>();
+        ClassInjector.RegisterTypeInIl2Cpp<UnityUIRoot>();
         // LansaRo's managed text underlay.
         ClassInjector.RegisterTypeInIl2Cpp<LansaRo.Text.TextMeshProUnderlay>();
     }
@@ -51,5 +61,17 @@ public static class Program
         new GameObject("Scene Transition Manager").AddComponent<StandardSceneTransitionManager>();
         new GameObject("UI Localization Manager").AddComponent<UILocalizationManager>();
         new GameObject("LOD Manager").AddComponent<LODManager>();
+        // The Dialogue System: the dialogue manager with the saver that remembers a running
+        // conversation, and its dialogue UI with a response button (its button and label set as
+        // the scene sets them).
+        var dialogueManager = new GameObject("Dialogue Manager").AddComponent<DialogueManager>();
+        dialogueManager.gameObject.AddComponent<ConversationStateSaver>();
+        var dialogueUI = new GameObject("Dialogue UI").AddComponent<CanvasDialogueUI>();
+        dialogueUI.transform.SetParent(dialogueManager.transform);
+        dialogueManager.dialogueUI = dialogueUI;
+        var responseButton = new GameObject("Response Button").AddComponent<StandardUIResponseButton>();
+        responseButton.transform.SetParent(dialogueUI.transform);
+        responseButton.button = responseButton.gameObject.AddComponent<Button>();
+        responseButton.label = new UITextField { m_uiText = responseButton.gameObject.AddComponent<Text>() };
     }
 }

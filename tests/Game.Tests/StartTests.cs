@@ -3,6 +3,7 @@ using System.IO;
 using CodeStage.AdvancedFPSCounter;
 using Pathfinding;
 using PixelCrushers;
+using PixelCrushers.DialogueSystem;
 using SimpleSQL;
 using UnityEngine.AI;
 using UnityPlayer;
@@ -32,6 +33,10 @@ public class StartTests
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<StandardSceneTransitionManager>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<UILocalizationManager>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<LODManager>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<DialogueManager>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<ConversationStateSaver>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<CanvasDialogueUI>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<StandardUIResponseButton>());
             Engine.Run(2);
             Engine.Quit();
         }

@@ -145,7 +145,7 @@ namespace PixelCrushers
 		{
 			set
 			{
-				UnityEngine.UI.Text text = uiText;
+				UnityEngine.UI.Text text = m_uiText;
 				if (text != null) text.supportRichText = value;
 			}
 		}

@@ -21,6 +21,7 @@ namespace PixelCrushers.DialogueSystem
 		private static readonly IntPtr NativeFieldInfoPtr_dialogueUI;
 		private static readonly IntPtr NativeMethodInfoPtr_Pause_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_StartConversation_Public_Void_Int32_Transform_Transform_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		static DialogueManager()
 		{
@@ -35,10 +36,21 @@ namespace PixelCrushers.DialogueSystem
 			NativeFieldInfoPtr_dialogueUI = IL2CPP.GetIl2CppField(classPtr, "dialogueUI");
 			NativeMethodInfoPtr_Pause_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Pause", "System.Void");
 			NativeMethodInfoPtr_StartConversation_Public_Void_Int32_Transform_Transform_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "StartConversation", "System.Void", "System.Int32", "UnityEngine.Transform", "UnityEngine.Transform", "System.Int32");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
 		}
 
 		public DialogueManager(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		/// <summary>
+		/// A new native dialogue manager, as the scene holds one; the native constructor runs on it.
+		/// </summary>
+		public unsafe DialogueManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueManager>.NativeClassPtr))
+		{
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public static unsafe DialogueManager instance

@@ -28,12 +28,14 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
 			var rect = control.frame;
 			var startTime = Time.time;
 			var endTime = startTime + duration;
+			// The last step, at or after the end time, places the control fully in.
+			float elepsed = 0f;
 			// With zero or negative duration the loop never runs and the frame stays put.
-			while (Time.time < endTime)
+			while (elepsed < 1.0f && duration > 0f)
 			{
 				// Fraction of duration elapsed, 0 to 1: duration 2, 0.5 s in gives 1 - 1.5/2 =
 				// 0.25.
-				float elepsed = 1.0f - (endTime - Time.time) / duration;
+				elepsed = System.Math.Min(1.0f, 1.0f - (endTime - Time.time) / duration);
 				switch (direction)
 				{
 					case SlideDirection.FromBottom:
