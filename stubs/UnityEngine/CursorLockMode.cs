@@ -3,5 +3,4 @@ namespace UnityEngine;
 
 public enum CursorLockMode
 {
-    None = 0,
 }

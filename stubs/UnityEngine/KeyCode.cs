@@ -3,5 +3,4 @@ namespace UnityEngine;
 
 public enum KeyCode
 {
-    None = 0,
 }
