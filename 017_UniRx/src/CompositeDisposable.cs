@@ -201,6 +201,17 @@ public sealed partial class CompositeDisposable : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
+	public unsafe CompositeDisposable(Il2CppReferenceArray<Il2CppSystem.IDisposable> disposables)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr))
+	{
+		IntPtr* param = stackalloc IntPtr[1];
+		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)disposables);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IDisposable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 541169, XrefRangeEnd = 541183, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CompositeDisposable(Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.IDisposable> disposables)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr))

@@ -160,7 +160,7 @@ namespace UniRx
                 global::System.IntPtr ptr = ((global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UniRx.ReactiveProperty<T>.NativeFieldInfoPtr_value)));
                 // This reads the raw field in place with no native call, so unlike Value it never
                 // runs getter logic and raises no native exception.
-                return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: true, valueTypeWrapperType: false);
+                return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
             }
         }
         
@@ -182,7 +182,7 @@ namespace UniRx
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A runtime-invoke result for a value-type T arrives boxed, hence the wrapper-type
                 // flag that unboxes it; reference types come back as the object pointer itself.
-                return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWrapperType: true);
+                return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWouldBeBoxed: true);
             }
         }
         

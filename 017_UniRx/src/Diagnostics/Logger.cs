@@ -95,7 +95,7 @@ namespace UniRx.Diagnostics
             // format that names placeholders beyond the array length fails inside the native call
             // and is raised as a managed exception.
             if (args == null)
-                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0);
+                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0L);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr obj0 = default;
             var __params = stackalloc System.IntPtr[2];
@@ -127,7 +127,7 @@ namespace UniRx.Diagnostics
         public virtual unsafe void LogFormat(System.String format, [System.Runtime.InteropServices.OptionalAttribute] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object> args)
         {
             if (args == null)
-                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0);
+                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0L);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr obj0 = default;
             var __params = stackalloc System.IntPtr[2];
@@ -157,7 +157,7 @@ namespace UniRx.Diagnostics
         public virtual unsafe void WarningFormat(System.String format, [System.Runtime.InteropServices.OptionalAttribute] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object> args)
         {
             if (args == null)
-                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0);
+                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0L);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr obj0 = default;
             var __params = stackalloc System.IntPtr[2];
@@ -187,7 +187,7 @@ namespace UniRx.Diagnostics
         public virtual unsafe void ErrorFormat(System.String format, [System.Runtime.InteropServices.OptionalAttribute] Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object> args)
         {
             if (args == null)
-                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0);
+                args = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>(0L);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr obj0 = default;
             var __params = stackalloc System.IntPtr[2];

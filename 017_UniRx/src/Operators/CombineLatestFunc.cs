@@ -37,7 +37,7 @@ namespace UniRx.Operators
             Il2CppException.RaiseExceptionIfNecessary(val);
             // For value-type results the runtime returns a boxed object, so the value is unboxed
             // from memory the native side allocated.
-            return IL2CPP.PointerToValueGeneric<TR>(obj, returnValue: false, valueTypeWasAllocatedByIl2Cpp: true);
+            return IL2CPP.PointerToValueGeneric<TR>(obj, false, true);
         }
         
         static CombineLatestFunc()
@@ -115,7 +115,7 @@ namespace UniRx.Operators
             System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_TR_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var val);
             // Native exceptions surface here before the result is converted.
             Il2CppException.RaiseExceptionIfNecessary(val);
-            return IL2CPP.PointerToValueGeneric<TR>(obj, returnValue: false, valueTypeWasAllocatedByIl2Cpp: true);
+            return IL2CPP.PointerToValueGeneric<TR>(obj, false, true);
         }
         
         static CombineLatestFunc()
@@ -183,7 +183,7 @@ namespace UniRx.Operators
             System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_TR_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var val);
             // Rethrows any exception raised by the native call.
             Il2CppException.RaiseExceptionIfNecessary(val);
-            return IL2CPP.PointerToValueGeneric<TR>(obj, returnValue: false, valueTypeWasAllocatedByIl2Cpp: true);
+            return IL2CPP.PointerToValueGeneric<TR>(obj, false, true);
         }
         
         static CombineLatestFunc()
@@ -250,7 +250,7 @@ namespace UniRx.Operators
             System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_TR_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var val);
             // Rethrows any exception raised by the native call.
             Il2CppException.RaiseExceptionIfNecessary(val);
-            return IL2CPP.PointerToValueGeneric<TR>(obj, returnValue: false, valueTypeWasAllocatedByIl2Cpp: true);
+            return IL2CPP.PointerToValueGeneric<TR>(obj, false, true);
         }
         
         static CombineLatestFunc()

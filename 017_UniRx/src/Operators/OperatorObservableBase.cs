@@ -122,6 +122,20 @@ namespace UniRx.Operators
         }
 
         /// <summary>
+        /// For a managed subclass: the wrapper gets a native object of the subclass's own class,
+        /// and the native constructor runs on it with the flag.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe OperatorObservableBase(bool isRequiredSubscribeOnCurrentThread)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&isRequiredSubscribeOnCurrentThread);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
         /// Reads and writes the native field directly at its runtime offset; a plain value field
         /// needs no write barrier.
         /// </summary>

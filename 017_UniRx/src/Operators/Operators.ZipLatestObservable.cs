@@ -202,7 +202,7 @@ public class ZipLatestObservable<T1, T2, T3, T4, T5, TR> : OperatorObservableBas
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ZipLatestObservable<T1, T2, T3, T4, T5, TR>.ZipLatest.NativeMethodInfoPtr_GetResult_Public_Virtual_TR_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.PointerToValueGeneric<TR>(intPtr2, returnNewInstance: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<TR>(intPtr2, false, true);
 		}
 
 		/// <summary>

@@ -183,7 +183,7 @@ public class PairwiseObservable<T> : OperatorObservableBase<UniRx.Pair<T>>
 				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prev));
 				// Reads T straight from the field slot; reference types come back wrapped, value
 				// types copied from the object's memory.
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapped: false);
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 

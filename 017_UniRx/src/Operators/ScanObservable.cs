@@ -198,7 +198,7 @@ public class ScanObservable<TSource> : OperatorObservableBase<TSource>
 			get
 			{
 				nint arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accumulation);
-				return IL2CPP.PointerToValueGeneric<TSource>(arg, isFieldPointer: true, valueTypeWasBoxed: false);
+				return IL2CPP.PointerToValueGeneric<TSource>(arg, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 

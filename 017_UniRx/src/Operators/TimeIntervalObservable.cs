@@ -19,7 +19,7 @@ public class TimeIntervalObservable<T> : OperatorObservableBase<UniRx.TimeInterv
 
 	public override Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<UniRx.TimeInterval<T>> observer, Il2CppSystem.IDisposable cancel)
 	{
-		return source.Subscribe(new TimeInterval(this, observer, cancel));
+		return source.Subscribe(new TimeInterval(this, observer, cancel).Cast<Il2CppSystem.IObserver<T>>());
 	}
 
 	public Il2CppSystem.IObservable<T> source { get; set; }

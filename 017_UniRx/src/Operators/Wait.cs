@@ -32,7 +32,7 @@ namespace UniRx.Operators
 			// value seen so far, or default(T), without throwing. Subscribing first lets a
 			// synchronous source set the event before waiting.
 			semaphore.WaitOne(timeout == InfiniteTimeSpan ? -1 : (int)timeout.TotalMilliseconds);
-			if (ex != null) ex.Throw();
+			if (ex != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw();
 			return value;
 		}
 

@@ -1,0 +1,12 @@
+// Stand-in for Il2CppSystem.Action<T1, T2>, the proxy of the game's System.Action`2.
+using System;
+
+namespace Il2CppSystem;
+
+public sealed class Action<T1, T2> : MulticastDelegate
+{
+    public Action(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Il2CppSystem.Func<T1, T2, T3, TResult>, the proxy of the game's System.Func`4.
+using System;
+
+namespace Il2CppSystem;
+
+public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
+{
+    public Func(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

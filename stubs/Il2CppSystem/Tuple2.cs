@@ -1,0 +1,12 @@
+// Stand-in for Il2CppSystem.Tuple<T1, T2>, the proxy of the game's System.Tuple`2.
+using System;
+
+namespace Il2CppSystem;
+
+public class Tuple<T1, T2> : Object
+{
+    public Tuple(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.Events.UnityAction<T0, T1, T2, T3> (the engine cannot be had here): the proxy of the engine's event callback of 4 arguments.
+using System;
+
+namespace UnityEngine.Events;
+
+public sealed class UnityAction<T0, T1, T2, T3> : Il2CppSystem.MulticastDelegate
+{
+    public UnityAction(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
