@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime.Injection;
+using UniRx;
 using UnityPlayer;
 
 /// <summary>
@@ -19,10 +21,12 @@ public static class Program
     /// as the game's loader does before any of them is created.</summary>
     public static void Register()
     {
+        ClassInjector.RegisterTypeInIl2Cpp<MainThreadDispatcher>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>
     public static void Scene()
     {
+        MainThreadDispatcher.Initialize();
     }
 }

@@ -25,4 +25,18 @@ public static class AsyncOperationExtensions
 		// wrapping an empty pointer.
 		return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.IObservable<AsyncOperation>>(result);
 	}
+
+	/// <summary>
+	/// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+	/// its class pointer is kept here.
+	/// </summary>
+	private static readonly global::System.IntPtr NativeClassPtr;
+
+	static AsyncOperationExtensions()
+	{
+		NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "AsyncOperationExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// The tokens of these methods are not known here, so each is found by its name and signature.
+		NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_AsyncOperation_AsyncOperation_IProgress_1_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsObservable", "System.IObservable<UnityEngine.AsyncOperation>", "UnityEngine.AsyncOperation", "System.IProgress<System.Single>");
+	}
 }

@@ -382,5 +382,19 @@ namespace UniRx
             }
             return result;
         }
+
+        /// <summary>
+        /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+        /// its class pointer is kept here.
+        /// </summary>
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static CoroutineAsyncExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "CoroutineAsyncExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr_GetAwaiter_Public_Static_CoroutineAsyncBridge_Coroutine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetAwaiter", "UniRx.CoroutineAsyncBridge", "UnityEngine.Coroutine");
+        }
     }
 }

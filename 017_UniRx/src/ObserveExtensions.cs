@@ -229,6 +229,19 @@ public static unsafe class ObserveExtensions
                 *(bool*)((void*)intPtr) = value;
             }
         }
+
+        static __c__DisplayClass2_0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ObserveExtensions.NativeClassPtr, "<>c__DisplayClass2_0`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr);
+            NativeFieldInfoPtr_unityObject = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr, "unityObject");
+            NativeFieldInfoPtr_propertySelector = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr, "propertySelector");
+            NativeFieldInfoPtr_comparer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr, "comparer");
+            NativeFieldInfoPtr_fastDestroyCheck = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr, "fastDestroyCheck");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ObserveEveryValueChanged_b__0_Internal_IEnumerator_IObserver_1_TProperty_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<TSource, TProperty>>.NativeClassPtr, false, "<ObserveEveryValueChanged>b__0", "System.Collections.IEnumerator", "System.IObserver<TProperty>", "System.Threading.CancellationToken");
+        }
     }
 
     /// <summary>
@@ -338,6 +351,17 @@ public static unsafe class ObserveExtensions
                 // it receive null.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass2_0_2_TSource_TProperty_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        static __c__DisplayClass2_1()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<TSource, TProperty>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ObserveExtensions.NativeClassPtr, "<>c__DisplayClass2_1`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<TSource, TProperty>>.NativeClassPtr);
+            NativeFieldInfoPtr_reference = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<TSource, TProperty>>.NativeClassPtr, "reference");
+            NativeFieldInfoPtr_field_Public___c__DisplayClass2_0_2_TSource_TProperty_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<TSource, TProperty>>.NativeClassPtr, "CS$<>8__locals1");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<TSource, TProperty>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ObserveEveryValueChanged_b__1_Internal_IEnumerator_IObserver_1_TProperty_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<TSource, TProperty>>.NativeClassPtr, false, "<ObserveEveryValueChanged>b__1", "System.Collections.IEnumerator", "System.IObserver<TProperty>", "System.Threading.CancellationToken");
         }
     }
 
@@ -485,6 +509,21 @@ public static unsafe class ObserveExtensions
                 // value becomes a zero pointer.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        static _EmptyEnumerator_d__3()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ObserveExtensions.NativeClassPtr, "<EmptyEnumerator>d__3");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, "<>2__current");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_EmptyEnumerator_d__3>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
         }
     }
 
@@ -758,6 +797,28 @@ public static unsafe class ObserveExtensions
         /// from here.
         /// </summary>
         public TProperty _prevValue_5__2 => IL2CPP.PointerToValueGeneric<TProperty>((IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prevValue_5__2)), true, false);
+
+        static _PublishPocoValueChanged_d__4()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ObserveExtensions.NativeClassPtr, "<PublishPocoValueChanged>d__4`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_firstValue = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "firstValue");
+            NativeFieldInfoPtr_sourceReference = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "sourceReference");
+            NativeFieldInfoPtr_propertySelector = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "propertySelector");
+            NativeFieldInfoPtr_observer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "observer");
+            NativeFieldInfoPtr_comparer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "comparer");
+            NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "cancellationToken");
+            NativeFieldInfoPtr__prevValue_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, "<prevValue>5__2");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishPocoValueChanged_d__4<TSource, TProperty>>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
     }
 
     /// <summary>
@@ -1072,6 +1133,31 @@ public static unsafe class ObserveExtensions
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__destroyTrigger_5__4)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static _PublishUnityObjectValueChanged_d__5()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(ObserveExtensions.NativeClassPtr, "<PublishUnityObjectValueChanged>d__5`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_firstValue = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "firstValue");
+            NativeFieldInfoPtr_unityObject = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "unityObject");
+            NativeFieldInfoPtr_fastDestroyCheck = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "fastDestroyCheck");
+            NativeFieldInfoPtr_propertySelector = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "propertySelector");
+            NativeFieldInfoPtr_observer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "observer");
+            NativeFieldInfoPtr_comparer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "comparer");
+            NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "cancellationToken");
+            NativeFieldInfoPtr__prevValue_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "<prevValue>5__2");
+            NativeFieldInfoPtr__source_5__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "<source>5__3");
+            NativeFieldInfoPtr__destroyTrigger_5__4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, "<destroyTrigger>5__4");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_PublishUnityObjectValueChanged_d__5<TSource, TProperty>>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
     }
 
     /// <summary>
@@ -1098,7 +1184,7 @@ public static unsafe class ObserveExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_Boolean_0<TSource, TProperty>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObserveExtensions.NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_Boolean_0, ObserveExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) })));
     }
 
     /// <summary>
@@ -1106,7 +1192,7 @@ public static unsafe class ObserveExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_0<TSource, TProperty>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObserveExtensions.NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_0, ObserveExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) })));
     }
 
     /// <summary>
@@ -1114,7 +1200,7 @@ public static unsafe class ObserveExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_Boolean_0<TSource, TProperty>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObserveExtensions.NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_Boolean_0, ObserveExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) })));
     }
 
     /// <summary>
@@ -1122,7 +1208,7 @@ public static unsafe class ObserveExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_PublishPocoValueChanged_Private_Static_IEnumerator_WeakReference_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_0<TSource, TProperty>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObserveExtensions.NativeMethodInfoPtr_PublishPocoValueChanged_Private_Static_IEnumerator_WeakReference_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_0, ObserveExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) })));
     }
 
     /// <summary>
@@ -1130,6 +1216,26 @@ public static unsafe class ObserveExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_PublishUnityObjectValueChanged_Private_Static_IEnumerator_Object_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_Boolean_0<TSource, TProperty>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObserveExtensions.NativeMethodInfoPtr_PublishUnityObjectValueChanged_Private_Static_IEnumerator_Object_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_Boolean_0, ObserveExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TSource>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TProperty>.NativeClassPtr)) })));
+    }
+
+    /// <summary>
+    /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+    /// its class pointer is kept here.
+    /// </summary>
+    private static readonly global::System.IntPtr NativeClassPtr;
+
+    static ObserveExtensions()
+    {
+        NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObserveExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        // The tokens of these methods are not known here, so each is found by its name and signature.
+        NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveEveryValueChanged", "System.IObservable<TProperty>", "TSource", "System.Func<TSource,TProperty>", "UniRx.FrameCountType", "System.Boolean");
+        NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveEveryValueChanged", "System.IObservable<TProperty>", "TSource", "System.Func<TSource,TProperty>", "UniRx.FrameCountType", "System.Collections.Generic.IEqualityComparer<TProperty>");
+        NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveEveryValueChanged", "System.IObservable<TProperty>", "TSource", "System.Func<TSource,TProperty>", "UniRx.FrameCountType", "System.Collections.Generic.IEqualityComparer<TProperty>", "System.Boolean");
+        NativeMethodInfoPtr_EmptyEnumerator_Private_Static_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "EmptyEnumerator", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_PublishPocoValueChanged_Private_Static_IEnumerator_WeakReference_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "PublishPocoValueChanged", "System.Collections.IEnumerator", "System.WeakReference", "TProperty", "System.Func<TSource,TProperty>", "System.Collections.Generic.IEqualityComparer<TProperty>", "System.IObserver<TProperty>", "System.Threading.CancellationToken");
+        NativeMethodInfoPtr_PublishUnityObjectValueChanged_Private_Static_IEnumerator_Object_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "PublishUnityObjectValueChanged", "System.Collections.IEnumerator", "UnityEngine.Object", "TProperty", "System.Func<TSource,TProperty>", "System.Collections.Generic.IEqualityComparer<TProperty>", "System.IObserver<TProperty>", "System.Threading.CancellationToken", "System.Boolean");
+        NativeMethodInfoPtr_GetOrAddDestroyTrigger_Private_Static_ObservableDestroyTrigger_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetOrAddDestroyTrigger", "UniRx.Triggers.ObservableDestroyTrigger", "UnityEngine.GameObject");
     }
 }

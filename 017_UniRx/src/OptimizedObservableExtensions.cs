@@ -10,12 +10,12 @@ public static class OptimizedObservableExtensions
 {
 	private sealed class MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(OptimizedObservableExtensions.NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0, OptimizedObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
 	}
 
 	private sealed class MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(OptimizedObservableExtensions.NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0, OptimizedObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0;
@@ -50,5 +50,20 @@ public static class OptimizedObservableExtensions
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0<T>.Pointer, IntPtr.Zero, ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	/// <summary>
+	/// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+	/// its class pointer is kept here.
+	/// </summary>
+	private static readonly global::System.IntPtr NativeClassPtr;
+
+	static OptimizedObservableExtensions()
+	{
+		NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "OptimizedObservableExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// The tokens of these methods are not known here, so each is found by its name and signature.
+		NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsRequiredSubscribeOnCurrentThread", "System.Boolean", "System.IObservable<T>");
+		NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsRequiredSubscribeOnCurrentThread", "System.Boolean", "System.IObservable<T>", "UniRx.IScheduler");
 	}
 }

@@ -80,12 +80,11 @@ public class ReactiveDictionary<TKey, TValue> : Il2CppSystem.Object
     private static readonly nint NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0;
 
     /// <summary>
-    /// Holds a per-instantiation method pointer for the generic private subject disposal helper;
-    /// nothing in this class assigns it.
+    /// Holds a per-instantiation method pointer for the generic private subject disposal helper.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_DisposeSubject_Private_Void_byref_Subject_1_TSubject_0<TKey>
+    private sealed class MethodInfoStoreGeneric_DisposeSubject_Private_Void_byref_Subject_1_TSubject_0<TSubject>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DisposeSubject_Private_Void_byref_Subject_1_TSubject_0, Il2CppClassPointerStore<ReactiveDictionary<TKey, TValue>>.NativeClassPtr)).MakeGenericMethod(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSubject>.NativeClassPtr)) })));
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 541375, RefRangeEnd = 541376, XrefRangeStart = 541375, XrefRangeEnd = 541376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

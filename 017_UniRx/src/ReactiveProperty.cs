@@ -2,7 +2,7 @@ namespace UniRx
 {
     // UniRx.ReactiveProperty`1
     [global::System.Serializable]
-    public unsafe class ReactiveProperty<T> : global::Il2CppSystem.Object
+    public unsafe class ReactiveProperty<T> : global::Il2CppSystem.Object, global::UniRx.IReadOnlyReactiveProperty<T>
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr_defaultEqualityComparer;
         private static readonly global::System.IntPtr NativeFieldInfoPtr_value;

@@ -135,6 +135,20 @@ public static class SubjectExtensions
 			: base(pointer)
 		{
 		}
+
+		static AnonymousSubject()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(SubjectExtensions.NativeClassPtr, "AnonymousSubject`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<U>.NativeClassPtr)) }).TypeHandle.value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr);
+			NativeFieldInfoPtr_observer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr, "observer");
+			NativeFieldInfoPtr_observable = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr, "observable");
+			// The tokens of these methods are not known here, so each is found by its name and signature.
+			NativeMethodInfoPtr__ctor_Public_Void_IObserver_1_T_IObservable_1_U_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr, false, ".ctor", "System.Void", "System.IObserver<T>", "System.IObservable<U>");
+			NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr, false, "OnCompleted", "System.Void");
+			NativeMethodInfoPtr_OnError_Public_Virtual_Final_New_Void_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr, false, "OnError", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_OnNext_Public_Virtual_Final_New_Void_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr, false, "OnNext", "System.Void", "T");
+			NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_IDisposable_IObserver_1_U_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T, U>>.NativeClassPtr, false, "Subscribe", "System.IDisposable", "System.IObserver<U>");
+		}
 	}
 
 	/// <summary>
@@ -160,6 +174,14 @@ public static class SubjectExtensions
 		public AnonymousSubject(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		static AnonymousSubject()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(SubjectExtensions.NativeClassPtr, "AnonymousSubject`1"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }).TypeHandle.value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T>>.NativeClassPtr);
+			// The tokens of these methods are not known here, so each is found by its name and signature.
+			NativeMethodInfoPtr__ctor_Public_Void_IObserver_1_T_IObservable_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AnonymousSubject<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.IObserver<T>", "System.IObservable<T>");
 		}
 	}
 	[CallerCount(0)]
@@ -199,15 +221,30 @@ public static class SubjectExtensions
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(SubjectExtensions.NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0, SubjectExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_Object_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(SubjectExtensions.NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_Object_0, SubjectExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_Object_0;
+
+	/// <summary>
+	/// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+	/// its class pointer is kept here.
+	/// </summary>
+	private static readonly global::System.IntPtr NativeClassPtr;
+
+	static SubjectExtensions()
+	{
+		NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "SubjectExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// The tokens of these methods are not known here, so each is found by its name and signature.
+		NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "UniRx.ISubject<T>", "UniRx.ISubject<T>");
+		NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "UniRx.ISubject<T>", "UniRx.ISubject<T>", "System.Object");
+	}
 }

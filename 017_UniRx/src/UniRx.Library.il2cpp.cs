@@ -59,7 +59,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObserverExtensions.NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_0, ObserverExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         /// <summary>
@@ -68,7 +68,22 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_Object_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObserverExtensions.NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_Object_0, ObserverExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
+        }
+
+        /// <summary>
+        /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+        /// its class pointer is kept here.
+        /// </summary>
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static ObserverExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObserverExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "System.IObserver<T>", "System.IObserver<T>");
+            NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "System.IObserver<T>", "System.IObserver<T>", "System.Object");
         }
     }
 
@@ -211,7 +226,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
         
         /// <summary>
@@ -219,7 +234,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
         
         /// <summary>
@@ -227,7 +242,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
         
         /// <summary>
@@ -235,7 +250,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
         
         /// <summary>
@@ -243,7 +258,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_Action_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_Action_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         /// <summary>
@@ -252,22 +267,22 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_0<T, TState>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_0<T, TState>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_1_TState_0<T, TState>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_1_TState_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_Action_1_TState_0<T, TState>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_Action_1_TState_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState>.NativeClassPtr)) })));
         }
 
         /// <summary>
@@ -276,22 +291,22 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_2_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_2_TState1_TState2_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_Action_2_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_Action_2_TState1_TState2_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)) })));
         }
 
         /// <summary>
@@ -300,22 +315,52 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState3>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState3>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState3>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableExtensions.NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0, ObservableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TState3>.NativeClassPtr)) })));
+        }
+
+        /// <summary>
+        /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+        /// its class pointer is kept here.
+        /// </summary>
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static ObservableExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "System.IDisposable", "System.IObservable<T>");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>", "System.Action<System.Exception>");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>", "System.Action");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_Action_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>", "System.Action<System.Exception>", "System.Action");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "System.IDisposable", "System.IObservable<T>", "TState", "System.Action<T,TState>");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "System.IDisposable", "System.IObservable<T>", "TState", "System.Action<T,TState>", "System.Action<System.Exception,TState>");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_1_TState_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "System.IDisposable", "System.IObservable<T>", "TState", "System.Action<T,TState>", "System.Action<TState>");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_Action_1_TState_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "System.IDisposable", "System.IObservable<T>", "TState", "System.Action<T,TState>", "System.Action<System.Exception,TState>", "System.Action<TState>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "System.Action<T,TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "System.Action<T,TState1,TState2>", "System.Action<System.Exception,TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_2_TState1_TState2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "System.Action<T,TState1,TState2>", "System.Action<TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_Action_2_TState1_TState2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "System.Action<T,TState1,TState2>", "System.Action<System.Exception,TState1,TState2>", "System.Action<TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "TState3", "System.Action<T,TState1,TState2,TState3>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "TState3", "System.Action<T,TState1,TState2,TState3>", "System.Action<System.Exception,TState1,TState2,TState3>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "TState3", "System.Action<T,TState1,TState2,TState3>", "System.Action<TState1,TState2,TState3>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "System.IDisposable", "System.IObservable<T>", "TState1", "TState2", "TState3", "System.Action<T,TState1,TState2,TState3>", "System.Action<System.Exception,TState1,TState2,TState3>", "System.Action<TState1,TState2,TState3>");
         }
     }
 }

@@ -16,27 +16,27 @@ namespace UniRx
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_GameObject_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_GameObject_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_Component_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_Component_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -285,6 +285,42 @@ namespace UniRx
                     );
                 }
             }
+
+            static _MonitorTriggerHealth_d__2()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(DisposableExtensions.NativeClassPtr, "<MonitorTriggerHealth>d__2");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_trigger = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, "trigger");
+                NativeFieldInfoPtr_targetGameObject = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, "targetGameObject");
+                // The tokens of these methods are not known here, so each is found by its name and signature.
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_MonitorTriggerHealth_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+        }
+
+        /// <summary>
+        /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+        /// its class pointer is kept here.
+        /// </summary>
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static DisposableExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_MonitorTriggerHealth_Private_Static_IEnumerator_ObservableDestroyTrigger_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "MonitorTriggerHealth", "System.Collections.IEnumerator", "UniRx.Triggers.ObservableDestroyTrigger", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_Component_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "UnityEngine.Component");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>", "UnityEngine.Component");
         }
     }
 

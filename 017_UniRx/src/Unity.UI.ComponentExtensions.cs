@@ -170,12 +170,37 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SubscribeToText_Public_Static_IDisposable_IObservable_1_T_Text_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(UnityUIComponentExtensions.NativeMethodInfoPtr_SubscribeToText_Public_Static_IDisposable_IObservable_1_T_Text_0, UnityUIComponentExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_SubscribeToText_Public_Static_IDisposable_IObservable_1_T_Text_Func_2_T_String_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(UnityUIComponentExtensions.NativeMethodInfoPtr_SubscribeToText_Public_Static_IDisposable_IObservable_1_T_Text_Func_2_T_String_0, UnityUIComponentExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
+        }
+
+        /// <summary>
+        /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+        /// its class pointer is kept here.
+        /// </summary>
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static UnityUIComponentExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr_SubscribeToText_Public_Static_IDisposable_IObservable_1_String_Text_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SubscribeToText", "System.IDisposable", "System.IObservable<System.String>", "UnityEngine.UI.Text");
+            NativeMethodInfoPtr_SubscribeToText_Public_Static_IDisposable_IObservable_1_T_Text_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeToText", "System.IDisposable", "System.IObservable<T>", "UnityEngine.UI.Text");
+            NativeMethodInfoPtr_SubscribeToText_Public_Static_IDisposable_IObservable_1_T_Text_Func_2_T_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeToText", "System.IDisposable", "System.IObservable<T>", "UnityEngine.UI.Text", "System.Func<T,System.String>");
+            NativeMethodInfoPtr_SubscribeToInteractable_Public_Static_IDisposable_IObservable_1_Boolean_Selectable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SubscribeToInteractable", "System.IDisposable", "System.IObservable<System.Boolean>", "UnityEngine.UI.Selectable");
+            NativeMethodInfoPtr_OnClickAsObservable_Public_Static_IObservable_1_Unit_Button_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button");
+            NativeMethodInfoPtr_OnValueChangedAsObservable_Public_Static_IObservable_1_Boolean_Toggle_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnValueChangedAsObservable", "System.IObservable<System.Boolean>", "UnityEngine.UI.Toggle");
+            NativeMethodInfoPtr_OnValueChangedAsObservable_Public_Static_IObservable_1_Single_Scrollbar_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnValueChangedAsObservable", "System.IObservable<System.Single>", "UnityEngine.UI.Scrollbar");
+            NativeMethodInfoPtr_OnValueChangedAsObservable_Public_Static_IObservable_1_Vector2_ScrollRect_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnValueChangedAsObservable", "System.IObservable<UnityEngine.Vector2>", "UnityEngine.UI.ScrollRect");
+            NativeMethodInfoPtr_OnValueChangedAsObservable_Public_Static_IObservable_1_Single_Slider_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnValueChangedAsObservable", "System.IObservable<System.Single>", "UnityEngine.UI.Slider");
+            NativeMethodInfoPtr_OnEndEditAsObservable_Public_Static_IObservable_1_String_InputField_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnEndEditAsObservable", "System.IObservable<System.String>", "UnityEngine.UI.InputField");
+            NativeMethodInfoPtr_OnValueChangedAsObservable_Public_Static_IObservable_1_String_InputField_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnValueChangedAsObservable", "System.IObservable<System.String>", "UnityEngine.UI.InputField");
+            NativeMethodInfoPtr_OnValueChangedAsObservable_Public_Static_IObservable_1_Int32_Dropdown_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnValueChangedAsObservable", "System.IObservable<System.Int32>", "UnityEngine.UI.Dropdown");
         }
     }
 }

@@ -180,6 +180,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__DisplayClass0_0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass0_0");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
+            NativeFieldInfoPtr_unityEvent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "unityEvent");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction");
+            NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction");
+        }
     }
 
     /// <summary>
@@ -259,6 +270,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__0_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__0_0_Internal_UnityAction_Action_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AsObservable>b__0_0", "UnityEngine.Events.UnityAction", "System.Action");
+        }
     }
 
     /// <summary>
@@ -327,6 +349,17 @@ public static class UnityEventExtensions
                 // closure.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        static __c__DisplayClass1_0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass1_0<T>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass1_0`1"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass1_0<T>>.NativeClassPtr);
+            NativeFieldInfoPtr_unityEvent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass1_0<T>>.NativeClassPtr, "unityEvent");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass1_0<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass1_0<T>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T>");
+            NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass1_0<T>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T>");
         }
     }
 
@@ -403,6 +436,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__1()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__1`1"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, "<>9__1_0");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__1_0_Internal_UnityAction_1_T_Action_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__1<T>>.NativeClassPtr, false, "<AsObservable>b__1_0", "UnityEngine.Events.UnityAction<T>", "System.Action<T>");
+        }
     }
 
     /// <summary>
@@ -468,6 +512,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__DisplayClass2_0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<T0, T1>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass2_0`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<T0, T1>>.NativeClassPtr);
+            NativeFieldInfoPtr_unityEvent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, "unityEvent");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_2_T0_T1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T0,T1>");
+            NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_2_T0_T1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T0,T1>");
+        }
     }
 
     /// <summary>
@@ -515,6 +570,16 @@ public static class UnityEventExtensions
                 // closure.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_h)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        static __c__DisplayClass2_1()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<T0, T1>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass2_1`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<T0, T1>>.NativeClassPtr);
+            NativeFieldInfoPtr_h = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<T0, T1>>.NativeClassPtr, "h");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<T0, T1>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass2_1<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__3", "System.Void", "T0", "T1");
         }
     }
 
@@ -587,6 +652,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__2()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__2<T0, T1>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__2`2"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__2<T0, T1>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__2<T0, T1>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__2<T0, T1>>.NativeClassPtr, "<>9__2_0");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__2<T0, T1>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__2_0_Internal_UnityAction_2_T0_T1_Action_1_Tuple_2_T0_T1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__2<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__2_0", "UnityEngine.Events.UnityAction<T0,T1>", "System.Action<System.Tuple<T0,T1>>");
+        }
     }
 
     /// <summary>
@@ -651,6 +727,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__DisplayClass3_0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass3_0`3"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr);
+            NativeFieldInfoPtr_unityEvent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, "unityEvent");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_3_T0_T1_T2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2>");
+            NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_3_T0_T1_T2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2>");
+        }
     }
 
     /// <summary>
@@ -693,6 +780,16 @@ public static class UnityEventExtensions
                 System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_h)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        static __c__DisplayClass3_1()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass3_1`3"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr);
+            NativeFieldInfoPtr_h = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr, "h");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_T2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__3", "System.Void", "T0", "T1", "T2");
         }
     }
 
@@ -766,6 +863,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__3()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__3<T0, T1, T2>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__3`3"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__3<T0, T1, T2>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__3<T0, T1, T2>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__3<T0, T1, T2>>.NativeClassPtr, "<>9__3_0");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__3<T0, T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__3_0_Internal_UnityAction_3_T0_T1_T2_Action_1_Tuple_3_T0_T1_T2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__3<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__3_0", "UnityEngine.Events.UnityAction<T0,T1,T2>", "System.Action<System.Tuple<T0,T1,T2>>");
+        }
     }
 
     /// <summary>
@@ -830,6 +938,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unityEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__DisplayClass4_0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass4_0`4"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T3>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr);
+            NativeFieldInfoPtr_unityEvent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, "unityEvent");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_4_T0_T1_T2_T3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2,T3>");
+            NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_4_T0_T1_T2_T3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2,T3>");
+        }
     }
 
     /// <summary>
@@ -872,6 +991,16 @@ public static class UnityEventExtensions
                 System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_h)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        static __c__DisplayClass4_1()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass4_1`4"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T3>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr);
+            NativeFieldInfoPtr_h = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr, "h");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_T2_T3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__3", "System.Void", "T0", "T1", "T2", "T3");
         }
     }
 
@@ -944,6 +1073,17 @@ public static class UnityEventExtensions
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        static __c__4()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__4<T0, T1, T2, T3>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__4`4"))).MakeGenericType(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T3>.NativeClassPtr)) }).TypeHandle.value);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__4<T0, T1, T2, T3>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__4<T0, T1, T2, T3>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__4<T0, T1, T2, T3>>.NativeClassPtr, "<>9__4_0");
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__4<T0, T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__AsObservable_b__4_0_Internal_UnityAction_4_T0_T1_T2_T3_Action_1_Tuple_4_T0_T1_T2_T3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__4<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__4_0", "UnityEngine.Events.UnityAction<T0,T1,T2,T3>", "System.Action<System.Tuple<T0,T1,T2,T3>>");
+        }
     }
 
     /// <summary>
@@ -952,7 +1092,7 @@ public static class UnityEventExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
     }
 
     /// <summary>
@@ -960,7 +1100,7 @@ public static class UnityEventExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0<T0, T1>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)) })));
     }
 
     /// <summary>
@@ -968,7 +1108,7 @@ public static class UnityEventExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0<T0, T1, T2>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)) })));
     }
 
     /// <summary>
@@ -976,6 +1116,24 @@ public static class UnityEventExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0<T0, T1, T2, T3>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T0>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T2>.NativeClassPtr)), global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T3>.NativeClassPtr)) })));
+    }
+
+    /// <summary>
+    /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+    /// its class pointer is kept here.
+    /// </summary>
+    private static readonly global::System.IntPtr NativeClassPtr;
+
+    static UnityEventExtensions()
+    {
+        NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityEventExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        // The tokens of these methods are not known here, so each is found by its name and signature.
+        NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Unit_UnityEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.Events.UnityEvent");
+        NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<T>", "UnityEngine.Events.UnityEvent<T>");
+        NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<System.Tuple<T0,T1>>", "UnityEngine.Events.UnityEvent<T0,T1>");
+        NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<System.Tuple<T0,T1,T2>>", "UnityEngine.Events.UnityEvent<T0,T1,T2>");
+        NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<System.Tuple<T0,T1,T2,T3>>", "UnityEngine.Events.UnityEvent<T0,T1,T2,T3>");
     }
 }

@@ -26,5 +26,19 @@ namespace UniRx.Diagnostics
 			// A zero pointer maps to null.
 			return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(result);
 		}
+
+		/// <summary>
+		/// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+		/// its class pointer is kept here.
+		/// </summary>
+		private static readonly global::System.IntPtr NativeClassPtr;
+
+		static LogEntryExtensions()
+		{
+			NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Diagnostics", "LogEntryExtensions");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			// The tokens of these methods are not known here, so each is found by its name and signature.
+			NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LogToUnityDebug", "System.IDisposable", "System.IObservable<UniRx.Diagnostics.LogEntry>");
+		}
 	}
 }

@@ -67,12 +67,27 @@ namespace UniRx.Diagnostics
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Debug_Public_Static_IObservable_1_T_IObservable_1_T_String_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableDebugExtensions.NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_String_0, ObservableDebugExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
         }
 
         private sealed class MethodInfoStoreGeneric_Debug_Public_Static_IObservable_1_T_IObservable_1_T_Logger_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ObservableDebugExtensions.NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_Logger_0, ObservableDebugExtensions.NativeClassPtr)).MakeGenericMethod(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })));
+        }
+
+        /// <summary>
+        /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+        /// its class pointer is kept here.
+        /// </summary>
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static ObservableDebugExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Diagnostics", "ObservableDebugExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Debug", "System.IObservable<T>", "System.IObservable<T>", "System.String");
+            NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_Logger_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Debug", "System.IObservable<T>", "System.IObservable<T>", "UniRx.Diagnostics.Logger");
         }
     }
 

@@ -30,5 +30,19 @@ namespace UniRx.InternalUtil
             // does not return.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
+
+        /// <summary>
+        /// The native class; a static class cannot be a type argument of Il2CppClassPointerStore, so
+        /// its class pointer is kept here.
+        /// </summary>
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static ExceptionExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.InternalUtil", "ExceptionExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The tokens of these methods are not known here, so each is found by its name and signature.
+            NativeMethodInfoPtr_Throw_Public_Static_Void_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Throw", "System.Void", "System.Exception");
+        }
     }
 }
