@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 
 namespace UniRx;
 
@@ -13,10 +12,10 @@ public sealed class ThreadPoolScheduler : IScheduler
 
     public IDisposable Schedule(Action action)
     {
-        var cancel = new CancellationTokenSource();
+        var cancel = new Cancel();
         System.Threading.ThreadPool.QueueUserWorkItem(_ =>
         {
-            if (!cancel.IsCancellationRequested)
+            if (!cancel.IsDisposed)
                 action();
         });
         return cancel;
@@ -27,4 +26,11 @@ public sealed class ThreadPoolScheduler : IScheduler
     /// be handed back to the main thread.
     /// </summary>
     public static bool IsMainThreadSchedulerRunning() => MainThreadDispatcher.IsInitialized;
+
+    private sealed class Cancel : IDisposable
+    {
+        public volatile bool IsDisposed;
+
+        public void Dispose() => IsDisposed = true;
+    }
 }

@@ -20,11 +20,6 @@ public class IObservable<T> : Object
     {
     }
 
-    /// <summary>For a managed class that implements the interface.</summary>
-    protected IObservable()
-    {
-    }
-
     public virtual unsafe IDisposable Subscribe(IObserver<T> observer)
     {
         IntPtr* args = stackalloc IntPtr[1];

@@ -21,11 +21,6 @@ public class IObserver<T> : Object
     {
     }
 
-    /// <summary>For a managed class that implements the interface.</summary>
-    protected IObserver()
-    {
-    }
-
     public virtual unsafe void OnError(Exception error)
     {
         IntPtr* args = stackalloc IntPtr[1];

@@ -103,6 +103,11 @@ public class Part017UniRxTests
     {
         public Il2CppSystem.IObserver<int> Observer;
 
+        public NativeSource()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeSource>.NativeClassPtr))
+        {
+        }
+
         public override Il2CppSystem.IDisposable Subscribe(Il2CppSystem.IObserver<int> observer)
         {
             Observer = observer;
@@ -114,6 +119,11 @@ public class Part017UniRxTests
     {
         public int Completed;
         public Il2CppSystem.Exception Error;
+
+        public Downstream()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Downstream>.NativeClassPtr))
+        {
+        }
 
         public override void OnCompleted() => Completed++;
 
