@@ -6,9 +6,10 @@ using PixelCrushers.DialogueSystem;
 using PixelCrushers.DialogueSystem.UnityGUI;
 using SaveConverterTool;
 using SimpleSQL;
-using UnityEngine.AI;
 using UnityEngine;
+using UnityEngine.AI;
 using UnityEngine.UI;
+using UniRx;
 using UnityPlayer;
 
 /// <summary>
@@ -45,6 +46,8 @@ public static class Program
         ClassInjector.RegisterTypeInIl2Cpp<UnityUIRoot>();
         // LansaRo's managed text underlay.
         ClassInjector.RegisterTypeInIl2Cpp<LansaRo.Text.TextMeshProUnderlay>();
+        // UniRx's main-thread dispatcher, which runs managed coroutines on the engine's frames.
+        ClassInjector.RegisterTypeInIl2Cpp<MainThreadDispatcher>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>
@@ -73,5 +76,7 @@ public static class Program
         responseButton.transform.SetParent(dialogueUI.transform);
         responseButton.button = responseButton.gameObject.AddComponent<Button>();
         responseButton.label = new UITextField { m_uiText = responseButton.gameObject.AddComponent<Text>() };
+        // UniRx's dispatcher, created as the game creates it.
+        MainThreadDispatcher.Initialize();
     }
 }

@@ -37,6 +37,7 @@ public class StartTests
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<ConversationStateSaver>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<CanvasDialogueUI>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<StandardUIResponseButton>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<UniRx.MainThreadDispatcher>());
             Engine.Run(2);
             Engine.Quit();
         }

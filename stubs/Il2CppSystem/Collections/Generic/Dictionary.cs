@@ -1,6 +1,6 @@
 // Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>, the proxy of the game's
-// Dictionary, with the enumerator of its key collection (a boxed struct on the proxy side). A
-// dictionary that plain code creates keeps its entries on the managed side.
+// Dictionary, with its nested collection and enumerator proxies (an enumerator is a boxed struct on
+// the proxy side). A dictionary that plain code creates keeps its entries on the managed side.
 using System;
 
 namespace Il2CppSystem.Collections.Generic;
@@ -38,6 +38,22 @@ public class Dictionary<TKey, TValue> : Object
                 : base(pointer)
             {
             }
+        }
+    }
+
+    public sealed class ValueCollection : Object
+    {
+        public ValueCollection(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Enumerator : ValueType
+    {
+        public Enumerator(IntPtr pointer)
+            : base(pointer)
+        {
         }
     }
 }
