@@ -9,7 +9,7 @@ namespace InputSystemWrapper
     /// <summary>
     /// Wrapper class for Unity Input System's InputActionMap.
     /// </summary>
-    public abstract class ActionMap
+    public abstract partial class ActionMap
     {
         /// <summary>
         /// Cusom input asset component's reference.
@@ -83,6 +83,6 @@ namespace InputSystemWrapper
         /// If any lock exists in scheme and action, it will lock.
         /// </summary>
         /// <param name="actionLocks"></param>
-		public abstract void RefreshLock(System.Collections.Generic.IReadOnlyCollection<ActionLock> actionLocks);
+		public abstract void RefreshLock(Il2CppSystem.Collections.Generic.IReadOnlyCollection<ActionLock> actionLocks);
     }
 }

@@ -9,7 +9,7 @@ namespace InputSystemWrapper
     /// Managed proxy for the native Binding class; every member forwards to the native runtime
     /// through pointers that the static constructor resolves.
     /// </summary>
-    public class Binding : Il2CppSystem.Object
+    public partial class Binding : Il2CppSystem.Object
     {
         /// <summary>
         /// These handles are filled once by the static constructor, and every member below expects

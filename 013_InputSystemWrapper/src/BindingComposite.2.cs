@@ -15,7 +15,7 @@ namespace InputSystemWrapper
         {
             get
             {
-                return bindings.Values;
+                return bindings.Values.Cast<Il2CppSystem.Collections.Generic.ICollection<BindingSingle>>();
             }
         }
 

@@ -12,12 +12,12 @@ using UnityEngine.UI;
 
 namespace InputSystemWrapper
 {
-    public abstract class BindingSchemeChecker : Il2CppSystem.Object
+    public abstract partial class BindingSchemeChecker : Il2CppSystem.Object
     {
         public abstract void Init(string groups);
     }
 
-    public abstract class BindingSingle : Binding
+    public abstract partial class BindingSingle : Binding
     {
         public BindingSchemeChecker schemeChecker { get; set; }
 

@@ -222,7 +222,7 @@ namespace InputSystemWrapper
 			/// The type arguments fix the kinds of the direct, per-action and per-phase callbacks;
 			/// the direct handler must have a parameterless constructor.
 			/// </summary>
-			public class Handler<TInput, TDirectHandler, TActionHandler, TPhaseHandler> : Handler where TInput : InputSystemWrapper.Input where TDirectHandler : DirectHandler<TInput>, new() where TActionHandler : ActionHandler<TEnumAction> where TPhaseHandler : PhaseHandler<TEnumAction>
+			public partial class Handler<TInput, TDirectHandler, TActionHandler, TPhaseHandler> : Handler where TInput : InputSystemWrapper.Input where TDirectHandler : DirectHandler<TInput>, new() where TActionHandler : ActionHandler<TEnumAction> where TPhaseHandler : PhaseHandler<TEnumAction>
 			{
 				private static readonly IntPtr NativeFieldInfoPtr_directHandler;
 
@@ -252,9 +252,9 @@ namespace InputSystemWrapper
 
 				private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
-				private static readonly IntPtr NativeMethodInfoPtr_HandlePhaseCallback_Private_Void_TEnumAction_CallbackContext_0;
+				private static readonly IntPtr NativeMethodInfoPtr__Handle_b__6_0_Private_Void_TEnumAction_CallbackContext_0;
 
-				private static readonly IntPtr NativeMethodInfoPtr_ReleasePhaseCallback_Private_Void_TEnumAction_CallbackContext_0;
+				private static readonly IntPtr NativeMethodInfoPtr__Release_b__8_0_Private_Void_TEnumAction_CallbackContext_0;
 
 				public override unsafe bool IsEmpty
 				{

@@ -150,7 +150,7 @@ namespace InputSystemWrapper
 			Il2CppException.RaiseExceptionIfNecessary(__exception_0);
 			// The runtime boxes value-type results, so valueTypeWasBoxed is true; the value is
 			// copied out of the box rather than read from a field slot.
-			return IL2CPP.PointerToValueGeneric<T>(__0_retval, isFieldPointer: false, valueTypeWasBoxed: true);
+			return IL2CPP.PointerToValueGeneric<T>(__0_retval, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 		
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(5)]

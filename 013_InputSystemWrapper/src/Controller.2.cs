@@ -9,7 +9,7 @@ namespace InputSystemWrapper;
 
 public class Controller<TEnumKey> : Controller where TEnumKey : new()
 {
-	public class BindingBase : BindingSingle
+	public abstract class BindingBase : BindingSingle
 	{
 		private static readonly nint NativeFieldInfoPtr__key_k__BackingField;
 

@@ -12,7 +12,7 @@ namespace InputSystemWrapper;
 /// Managed proxy over a native IL2CPP Handler object; every member reads or calls through the
 /// native pointer, so the managed object holds no state of its own beyond that pointer.
 /// </summary>
-public class Handler : MonoBehaviour
+public partial class Handler : MonoBehaviour
 {
 	public unsafe InputAsset inputAsset
 	{

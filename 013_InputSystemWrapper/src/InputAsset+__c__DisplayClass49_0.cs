@@ -60,13 +60,13 @@ namespace InputSystemWrapper
 			/// The captured handler instance. A zero native pointer reads back as null, not as a
 			/// wrapper.
 			/// </summary>
-			public unsafe InputAsset.Handler handler
+			public unsafe Handler handler
 			{
 				get
 				{
 					var ptr = (IntPtr)((byte*)base.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
 					IntPtr value = *(IntPtr*)ptr;
-					InputAsset.Handler result;
+					Handler result;
 					// The object pool reuses an existing managed wrapper for the same native
 					// pointer instead of building a new one each time.
 					if (value == IntPtr.Zero) result = null; else result = Il2CppObjectPool.Get<Handler>(value);

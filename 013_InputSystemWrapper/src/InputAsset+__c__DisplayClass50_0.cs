@@ -59,13 +59,13 @@ namespace InputSystemWrapper
 			/// <summary>
 			/// The captured handler. A zero pointer is returned as null.
 			/// </summary>
-			public unsafe InputAsset.Handler handler
+			public unsafe Handler handler
 			{
 				get
 				{
 					var ptr = (IntPtr)((byte*)base.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
 					IntPtr value = *(IntPtr*)ptr;
-					InputAsset.Handler result;
+					Handler result;
 					// Pooled lookup keeps a single managed wrapper per native object.
 					if (value == IntPtr.Zero) result = null; else result = Il2CppObjectPool.Get<Handler>(value);
 					return result;

@@ -179,7 +179,7 @@ namespace InputSystemWrapper
         /// Non-generic-in-action base for action maps of a given scheme/map pair. The generic
         /// ActionMap&lt;TEnumAction&gt; wrapper derives from it.
         /// </summary>
-        public class ActionMap : InputSystemWrapper.ActionMap
+        public abstract class ActionMap : InputSystemWrapper.ActionMap
         {
             private static readonly IntPtr NativeMethodInfoPtr_GetBinding_Public_Abstract_Virtual_New_Binding_Visualizer_TEnumScheme_Type_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetBinding_Public_Abstract_Virtual_New_Binding_String_TEnumScheme_Type_0;

@@ -10,7 +10,7 @@ namespace InputSystemWrapper
     /// </summary>
     /// <typeparam name="TEnumScheme"></typeparam>
     /// <typeparam name="TEnumMap"></typeparam>
-    public class InputAsset<TEnumScheme, TEnumMap> : InputAsset
+    public partial class InputAsset<TEnumScheme, TEnumMap> : InputAsset
         where TEnumScheme : new() where TEnumMap : new()
     {
         /// <summary>

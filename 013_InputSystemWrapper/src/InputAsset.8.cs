@@ -76,7 +76,7 @@ public abstract partial class InputAsset : ScriptableObject
     [HideFromIl2Cpp]
     public void UpdateInput()
     {
-        this.Log(LogType.Log, "Called " + nameof(UpdateInput));
+        this.Log(UnityEngine.LogType.Log, "Called " + nameof(UpdateInput));
         var handler = handlers.Query().FirstOrDefault(q => q.isCurrent);
         // The map's input module is applied only while some handler is current, and nothing
         // happens when currentMap is null.
@@ -87,7 +87,7 @@ public abstract partial class InputAsset : ScriptableObject
     [HideFromIl2Cpp]
     public void OnHandlerActive(Handler handler)
     {   // 핸들러가 Active되면 호출됨.
-        this.Log(LogType.Log, "OnActive " + handler.handlerID);
+        this.Log(UnityEngine.LogType.Log, "OnActive " + handler.handlerID);
 
         // An activation is acted on only when it comes from the assigned currentHandler; other
         // handlers are logged and ignored.
@@ -95,7 +95,7 @@ public abstract partial class InputAsset : ScriptableObject
         {
             UpdateInput();
             RefreshInputLock();
-            handler.OnHandlerActive();
+            handler.OnActive();
         }
 
     }
@@ -103,7 +103,7 @@ public abstract partial class InputAsset : ScriptableObject
     [HideFromIl2Cpp]
     public void OnHandlerInActive(Handler handler)
     {   // 핸들러가 InActive되면 호출됨.
-        this.Log(LogType.Log, "OnInActive " + handler.handlerID);
+        this.Log(UnityEngine.LogType.Log, "OnInActive " + handler.handlerID);
 
         // Unlike activation, any handler going inactive refreshes input and locks, since the
         // current handler may have changed.

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using LansaRo.Enumerable;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.InputSystem;
@@ -46,7 +48,7 @@ namespace InputSystemWrapper
         public bool needToApply { get; private set; } = false;
         public CheckRestrict? checkRestrict = null;
 
-        public InputAssetBindRestrict restrict { get => _inputAsset.restrict; }
+        public InputAssetBindRestrict restrict { get => _restrict ?? _inputAsset.restrict; }
         /// <summary>
         /// When no per-binder bind data is set, the asset's bind data is used, so composite
         /// comparisons see the asset's parts.
@@ -73,7 +75,7 @@ namespace InputSystemWrapper
             return false;
         }
 
-        public override void Collect(List<InputAssetBinder> binders, List<InputAssetBinderBase> dones)
+        public override void Collect(Il2CppSystem.Collections.Generic.List<InputAssetBinder> binders, Il2CppSystem.Collections.Generic.List<InputAssetBinderBase> dones)
         {
             if (_visualizerPath == null)
             {
@@ -82,17 +84,17 @@ namespace InputSystemWrapper
 
             // The dones list keeps a shared visualizer from being collected more than once per
             // pass.
-            if (dones.Contains(_visualizerPath))
+            if (dones.Query().OfType<InputAssetBinder>().Any(done => done._visualizerPath == _visualizerPath))
             {
                 return;
             }
 
-            dones.Add(_visualizerPath);
+            dones.Add(this);
 
             _visualizerPath.Collect(_inputAsset.id, overridePath, binders);
         }
 
-        public override void CheckDuplicate(List<InputAssetBinder> binders, List<InputAssetBinderBase> changes)
+        public override void CheckDuplicate(Il2CppSystem.Collections.Generic.List<InputAssetBinder> binders, Il2CppSystem.Collections.Generic.List<InputAssetBinderBase> changes)
         {
             // The binder always registers itself as changed first, even when no other binder
             // matches, so its own visual state is refreshed.
@@ -123,7 +125,7 @@ namespace InputSystemWrapper
 
                 if (other._visualizerPath != null)
                 {
-                    changes.Add(other._visualizerPath);
+                    changes.Add(other);
                 }
             }
         }
@@ -286,7 +288,7 @@ namespace InputSystemWrapper
                 return;
             }
 
-            _visualizerPath.Change(overridePath);
+            _visualizerPath.SetControlPath(overridePath);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace InputSystemWrapper;
 /// <summary>
 /// Managed proxy over a native visual component that shows a control path string.
 /// </summary>
-public class VisualizerControlPath : VisualizerVisualComponent
+public partial class VisualizerControlPath : VisualizerVisualComponent
 {
 	private static readonly IntPtr NativeFieldInfoPtr_controlPath;
 

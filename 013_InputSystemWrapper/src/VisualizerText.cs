@@ -111,7 +111,7 @@ namespace InputSystemWrapper
             // A match with no registered visualizer is wrapped as "${" + match + "}", so the
             // unresolved tag stays visible in the text.
             return VisualizerManager.instance.TryGetVisualizer(match.Value, out var visualizer)
-                ? visualizer.visualized
+                ? visualizer.convertedData
                 : $"${{{match.Value}}}";
         }
 

@@ -14,6 +14,8 @@ public class Text : Graphic
     {
     }
 
+    public string text { get; set; }
+
     /// <summary>Whether the text's markup tags are read as formatting.</summary>
     public bool supportRichText { get; set; } = true;
 }

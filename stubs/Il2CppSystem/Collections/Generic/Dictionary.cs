@@ -1,15 +1,28 @@
 // Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>, the proxy of the game's
-// Dictionary, with the enumerator of its key collection (a boxed struct on the proxy side).
+// Dictionary, with its key and value collections and the enumerators of all three (enumerators are
+// boxed structs on the proxy side). A dictionary that plain code fills holds its entries for real.
 using System;
 
 namespace Il2CppSystem.Collections.Generic;
 
 public class Dictionary<TKey, TValue> : Object
 {
+    private readonly System.Collections.Generic.Dictionary<TKey, TValue> items = new();
+
     public Dictionary(IntPtr pointer)
         : base(pointer)
     {
     }
+
+    public Dictionary()
+    {
+    }
+
+    public ValueCollection Values => new ValueCollection(this);
+
+    public void Add(TKey key, TValue value) => items.Add(key, value);
+
+    public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => items.GetEnumerator();
 
     public sealed class KeyCollection : Object
     {
@@ -24,6 +37,34 @@ public class Dictionary<TKey, TValue> : Object
                 : base(pointer)
             {
             }
+        }
+    }
+
+    public sealed class ValueCollection : Object
+    {
+        private readonly Dictionary<TKey, TValue> dictionary;
+
+        public ValueCollection(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public ValueCollection(Dictionary<TKey, TValue> dictionary) => this.dictionary = dictionary;
+
+        public sealed class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+        }
+    }
+
+    public sealed class Enumerator : ValueType
+    {
+        public Enumerator(IntPtr pointer)
+            : base(pointer)
+        {
         }
     }
 }

@@ -1,0 +1,21 @@
+// Stand-in for Il2CppSystem.Collections.Generic.HashSet<T>, the proxy of the game's System.Collections.Generic.HashSet`1, with its
+// enumerator (a boxed struct on the proxy side).
+using System;
+
+namespace Il2CppSystem.Collections.Generic;
+
+public class HashSet<T> : Il2CppSystem.Object
+{
+    public HashSet(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public sealed class Enumerator : ValueType
+    {
+        public Enumerator(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+}

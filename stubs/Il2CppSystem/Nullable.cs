@@ -1,0 +1,12 @@
+// Stand-in for Il2CppSystem.Nullable<T>, the proxy of the game's System.Nullable`1.
+using System;
+
+namespace Il2CppSystem;
+
+public sealed class Nullable<T> : ValueType
+{
+    public Nullable(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
