@@ -35,6 +35,8 @@ public static class Program
         ClassInjector.RegisterTypeInIl2Cpp<StandardSceneTransitionManager>();
         // LansaRo's managed text underlay.
         ClassInjector.RegisterTypeInIl2Cpp<LansaRo.Text.TextMeshProUnderlay>();
+        // The input wrapper's managed visualizer of texts.
+        ClassInjector.RegisterTypeInIl2Cpp<InputSystemWrapper.VisualizerText>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>

@@ -41,7 +41,7 @@ namespace InputSystemWrapper
                 input = controlPath[0..^1];
 
             // Throws if control is null; the null-forgiving operator only silences the warning.
-            return input == $"<{this.control!.device.layout}>/{this.control}>";
+            return input == $"<{this.control!.device.layout}>/{this.control.name}>";
         }
 
         public new static BindingSingle Create(InputBinding inputBinding, Binding.CreateChecker createChecker)

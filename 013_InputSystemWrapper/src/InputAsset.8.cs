@@ -55,9 +55,9 @@ public abstract partial class InputAsset : ScriptableObject
     public InputDevice recentDevice
     {
         [HideFromIl2Cpp]
-        get;
+        get => _recentDevice_k__BackingField;
         [HideFromIl2Cpp]
-        set;
+        set => _recentDevice_k__BackingField = value;
     }
 
     // 에셋 잠금이 활성화 되어있는지

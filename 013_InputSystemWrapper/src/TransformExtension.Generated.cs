@@ -15,10 +15,10 @@ namespace InputSystemWrapper
     /// Holds native handles for two GetComponentsInChildren_OneDepth overloads: one returns a new
     /// list, the other fills a caller-supplied list.
     /// </summary>
-    public static class TransformExtension
+    public static partial class TransformExtension
     {
         /// <summary>
-        /// Declared but never assigned here, so these stay zero.
+        /// Declared here; the static constructor (TransformExtension.Native.cs) assigns them.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_OneDepth_Public_Static_List_1_T_Transform_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_OneDepth_Public_Static_Void_Transform_List_1_T_Boolean_0;
