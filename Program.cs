@@ -48,6 +48,8 @@ public static class Program
         ClassInjector.RegisterTypeInIl2Cpp<LansaRo.Text.TextMeshProUnderlay>();
         // UniRx's main-thread dispatcher, which runs managed coroutines on the engine's frames.
         ClassInjector.RegisterTypeInIl2Cpp<MainThreadDispatcher>();
+        // The input wrapper's managed visualizer of texts.
+        ClassInjector.RegisterTypeInIl2Cpp<InputSystemWrapper.VisualizerText>();
     }
 
     /// <summary>The objects the game starts with, as its first scene holds them.</summary>

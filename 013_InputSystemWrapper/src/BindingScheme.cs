@@ -12,12 +12,12 @@ using UnityEngine.UI;
 
 namespace InputSystemWrapper
 {
-    public abstract class BindingSchemeChecker : Il2CppSystem.Object
+    public abstract partial class BindingSchemeChecker : Il2CppSystem.Object
     {
         public abstract void Init(string groups);
     }
 
-    public abstract class BindingSingle : Binding
+    public abstract partial class BindingSingle : Binding
     {
         public BindingSchemeChecker schemeChecker { get; set; }
 
@@ -41,7 +41,7 @@ namespace InputSystemWrapper
                 input = controlPath[0..^1];
 
             // Throws if control is null; the null-forgiving operator only silences the warning.
-            return input == $"<{this.control!.device.layout}>/{this.control}>";
+            return input == $"<{this.control!.device.layout}>/{this.control.name}>";
         }
 
         public new static BindingSingle Create(InputBinding inputBinding, Binding.CreateChecker createChecker)

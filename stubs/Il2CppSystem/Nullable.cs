@@ -4,7 +4,7 @@ using System;
 
 namespace Il2CppSystem;
 
-public sealed class Nullable<T> : ValueType where T : new()
+public sealed class Nullable<T> : ValueType
 {
     public Nullable(IntPtr pointer)
         : base(pointer)

@@ -9,4 +9,12 @@ public class HashSet<T> : Il2CppSystem.Object
         : base(pointer)
     {
     }
+
+    public sealed class Enumerator : ValueType
+    {
+        public Enumerator(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
 }

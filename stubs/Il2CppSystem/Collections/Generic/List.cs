@@ -22,4 +22,8 @@ public class List<T> : Object
     public T this[int index] => items[index];
 
     public void Add(T item) => items.Add(item);
+
+    public bool Contains(T item) => items.Contains(item);
+
+    public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 }
