@@ -37,20 +37,13 @@ internal static unsafe class HostRuntime
         public IntPtr TypeHandle;
         public string Namespace;
         public string Name;
-        public Klass Declaring;
-        public Klass GenericDefinition;
-        public Klass[] GenericArguments = Array.Empty<Klass>();
         public Type Managed;
         public bool IsValueType;
         public int ValueSize = IntPtr.Size;
         public readonly List<Field> Fields = new();
         public readonly Dictionary<string, Field> FieldsByName = new();
         public int Size = -1;
-        public bool Injected;
         public IntPtr TypeObject;
-
-        public string FullName => Declaring != null ? Declaring.FullName + "/" + Name
-            : string.IsNullOrEmpty(Namespace) ? Name : Namespace + "." + Name;
     }
 
     internal sealed class Field
@@ -68,8 +61,6 @@ internal static unsafe class HostRuntime
         public IntPtr Handle;
         public Klass Owner;
         public string Key;
-        public Method Definition;
-        public Klass[] GenericArguments = Array.Empty<Klass>();
         public IntPtr ReflectionObject;
     }
 
@@ -96,9 +87,9 @@ internal static unsafe class HostRuntime
 
     // ----- classes -----
 
-    internal static Klass NewClass(string key, string ns, string name, Klass declaring)
+    internal static Klass NewClass(string key, string ns, string name)
     {
-        var k = new Klass { Handle = Block(64), TypeHandle = Block(16), Namespace = ns, Name = name, Declaring = declaring };
+        var k = new Klass { Handle = Block(64), TypeHandle = Block(16), Namespace = ns, Name = name };
         ClassesByName[key] = k;
         Classes[k.Handle] = k;
         ClassesByTypeHandle[k.TypeHandle] = k;
@@ -111,7 +102,7 @@ internal static unsafe class HostRuntime
         {
             string key = (ns ?? "") + "." + name;
             if (!ClassesByName.TryGetValue(key, out var k))
-                k = NewClass(key, ns ?? "", name, null);
+                k = NewClass(key, ns ?? "", name);
             return k.Handle;
         }
     }
@@ -124,7 +115,7 @@ internal static unsafe class HostRuntime
                 return IntPtr.Zero;
             string key = outer.Handle + "/" + name;
             if (!ClassesByName.TryGetValue(key, out var k))
-                k = NewClass(key, outer.Namespace, name, outer);
+                k = NewClass(key, outer.Namespace, name);
             return k.Handle;
         }
     }
@@ -136,9 +127,7 @@ internal static unsafe class HostRuntime
             string key = definition.Handle + "<" + string.Join(",", arguments.Select(a => a.Handle)) + ">";
             if (!ClassesByName.TryGetValue(key, out var k))
             {
-                k = NewClass(key, definition.Namespace, definition.Name, definition.Declaring);
-                k.GenericDefinition = definition;
-                k.GenericArguments = arguments;
+                k = NewClass(key, definition.Namespace, definition.Name);
             }
             return k;
         }
@@ -307,11 +296,7 @@ internal static unsafe class HostRuntime
     internal static IntPtr MakeGenericMethod(Method definition, Klass[] arguments)
     {
         string signature = definition.Key + "<" + string.Join(",", arguments.Select(a => a.Handle)) + ">";
-        var handle = GetMethod(definition.Owner.Handle, signature);
-        var m = MethodOf(handle);
-        m.Definition = definition;
-        m.GenericArguments = arguments;
-        return handle;
+        return GetMethod(definition.Owner.Handle, signature);
     }
 
     internal static IntPtr MethodObject(IntPtr method)
