@@ -68,16 +68,21 @@ public static class Program
         new GameObject("LOD Manager").AddComponent<LODManager>();
         // The Dialogue System: the dialogue manager with the saver that remembers a running
         // conversation, and its dialogue UI with a response button (its button and label set as
-        // the scene sets them).
+        // the scene sets them, before its Awake: the object is created inactive, then activated).
         var dialogueManager = new GameObject("Dialogue Manager").AddComponent<DialogueManager>();
+        // The native manager's Awake, which is not rebuilt, makes the scene's manager the instance.
+        DialogueManager.instance = dialogueManager;
         dialogueManager.gameObject.AddComponent<ConversationStateSaver>();
         var dialogueUI = new GameObject("Dialogue UI").AddComponent<CanvasDialogueUI>();
         dialogueUI.transform.SetParent(dialogueManager.transform);
         dialogueManager.dialogueUI = dialogueUI;
-        var responseButton = new GameObject("Response Button").AddComponent<StandardUIResponseButton>();
+        var responseObject = new GameObject("Response Button");
+        responseObject.SetActive(false);
+        var responseButton = responseObject.AddComponent<StandardUIResponseButton>();
         responseButton.transform.SetParent(dialogueUI.transform);
-        responseButton.button = responseButton.gameObject.AddComponent<Button>();
-        responseButton.label = new UITextField { m_uiText = responseButton.gameObject.AddComponent<Text>() };
+        responseButton.button = responseObject.AddComponent<Button>();
+        responseButton.label = new UITextField { m_uiText = responseObject.AddComponent<Text>() };
+        responseObject.SetActive(true);
         // UniRx's dispatcher, created as the game creates it.
         MainThreadDispatcher.Initialize();
     }

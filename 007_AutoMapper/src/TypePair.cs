@@ -21,12 +21,12 @@ namespace AutoMapper
         }
         public TypePair() { }
         public TypePair(IntPtr pointer) : base(pointer) { }
-        public static bool operator ==(TypePair left, TypePair right) => left.Equals(right);
-        public static bool operator !=(TypePair left, TypePair right) => !left.Equals(right);
+        public static bool operator ==(TypePair left, TypePair right) => left is null ? right is null : left.Equals(right);
+        public static bool operator !=(TypePair left, TypePair right) => !(left == right);
         public TypePair(Type sourceType, Type destinationType) : this() => (SourceType, DestinationType) = (sourceType, destinationType);
         public Type SourceType { get; }
         public Type DestinationType { get; }
-        public bool Equals(TypePair other) => other.SourceType == SourceType && other.DestinationType == DestinationType;
+        public bool Equals(TypePair other) => other is not null && other.SourceType == SourceType && other.DestinationType == DestinationType;
         public override bool Equals(object other) => other is TypePair typePair && Equals(typePair);
         public override int GetHashCode() => HashCode.Combine(SourceType, DestinationType);
         public bool IsGeneric => SourceType.ContainsGenericParameters || DestinationType.ContainsGenericParameters;

@@ -36,7 +36,7 @@ public class SaveConverter_GD_16 : SaveConverterBase
 				// Reference fields must be written through the GC write barrier so the native
 				// collector sees the new reference; a plain pointer store could leave the object
 				// unreachable to it. A null value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rootObj), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rootObj), IL2CPP.Il2CppObjectBaseToPtr((object)value));
 			}
 		}
 
@@ -80,7 +80,7 @@ public class SaveConverter_GD_16 : SaveConverterBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fishfarmToken), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fishfarmToken), IL2CPP.Il2CppObjectBaseToPtr((object)value));
 			}
 		}
 
@@ -112,7 +112,7 @@ public class SaveConverter_GD_16 : SaveConverterBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_areasToken), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_areasToken), IL2CPP.Il2CppObjectBaseToPtr((object)value));
 			}
 		}
 
@@ -207,7 +207,7 @@ public class SaveConverter_GD_16 : SaveConverterBase
 		// One slot holds the native pointer of rootObj; a null rootObj passes a zero pointer and
 		// the native method decides what that means.
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rootObj);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((object)rootObj);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ConvertToTargetVersion_Public_Virtual_Void_JObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -1,7 +1,7 @@
 // Stand-in for the Unity player, the engine that hosts the game (it cannot be had here): it keeps the
 // scene's game objects, sends the engine's messages to their components in the engine's order
-// (Awake and OnEnable when a component comes alive; Start, Update, coroutines and LateUpdate each
-// frame; OnApplicationQuit, OnDisable and OnDestroy at the end) and advances the clocks by a fixed step.
+// (Awake and OnEnable when a component comes alive; Start, Update, coroutines, LateUpdate and OnGUI
+// each frame; OnApplicationQuit, OnDisable and OnDestroy at the end) and advances the clocks by a fixed step.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -233,7 +233,7 @@ public static class Engine
     // ----- the frame -----
 
     /// <summary>One frame: the clocks advance, then Start (once), Update, the coroutines, LateUpdate,
-    /// and the destruction of what was destroyed during the frame.</summary>
+    /// OnGUI, and the destruction of what was destroyed during the frame.</summary>
     public static void Frame()
     {
         Time.frameCount++;
@@ -258,6 +258,9 @@ public static class Engine
         foreach (var c in LiveComponents().ToArray())
             if (c is Behaviour b && b.enabled && c.started && !c.destroyed)
                 Send(c, "LateUpdate");
+        foreach (var c in LiveComponents().ToArray())
+            if (c is Behaviour b && b.enabled && c.started && !c.destroyed)
+                Send(c, "OnGUI");
         foreach (var obj in PendingDestroy.ToArray())
             DestroyNow(obj);
         PendingDestroy.Clear();

@@ -87,6 +87,8 @@ public class Part007AutoMapperTests
         Assert.Equal(pair.GetHashCode(), same.GetHashCode());
         Assert.True(pair != swapped);
         Assert.NotEqual(pair.GetHashCode(), swapped.GetHashCode());
+        Assert.True(pair.GetOpenGenericTypePair() == null);
+        Assert.False(pair.GetOpenGenericTypePair() != null);
     }
 
     [Fact]

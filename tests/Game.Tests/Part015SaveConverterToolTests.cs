@@ -57,5 +57,10 @@ public class Part015SaveConverterToolTests
     }
 
     [Fact]
-    public void ProxiesAreJoinedToTheHost() => ProxyJoin.AssertJoined("SaveConverterTool");
+    public void ProxiesAreJoinedToTheHost()
+    {
+        ProxyJoin.AssertJoined("SaveConverterTool");
+        // A native converter hands the save's JObject on to native code as a handle.
+        new SaveConverter_GD_16().ConvertToTargetVersion(JObject.Parse("{ 'a': 1 }"));
+    }
 }

@@ -33,10 +33,11 @@ public class StartTests
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<StandardSceneTransitionManager>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<UILocalizationManager>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<LODManager>());
-            Assert.NotNull(UnityEngine.Object.FindObjectOfType<DialogueManager>());
+            Assert.Same(UnityEngine.Object.FindObjectOfType<DialogueManager>(), DialogueManager.instance);
+            Assert.NotNull(DialogueManager.instance);
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<ConversationStateSaver>());
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<CanvasDialogueUI>());
-            Assert.NotNull(UnityEngine.Object.FindObjectOfType<StandardUIResponseButton>());
+            Assert.False(UnityEngine.Object.FindObjectOfType<StandardUIResponseButton>().label.m_uiText.supportRichText);
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<UniRx.MainThreadDispatcher>());
             Engine.Run(2);
             Engine.Quit();

@@ -90,8 +90,9 @@ namespace AutoMapper.Execution
                         !c.IsPrivate &&
                         !c.GetParameters().Any(p => p.IsOut));
 
-            // Every parameter is filled with a default value for the type; null here makes the
-            // caller's Coalesce throw.
+            // Every parameter is filled with a default value for the type; null here (no usable
+            // constructor) makes GenerateNonNullConstructorExpression fall back through ?? to an
+            // expression that throws ArgumentOutOfRangeException when it runs.
             return ci != null
                 ? New(ci, ci.GetParameters().Select(p => p.DefaultValue(type)))
                 : null;
