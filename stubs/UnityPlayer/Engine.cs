@@ -251,19 +251,21 @@ public static class Engine
                 Send(c, "Start");
             }
         }
-        foreach (var c in LiveComponents().ToArray())
-            if (c is Behaviour b && b.enabled && c.started && !c.destroyed)
-                Send(c, "Update");
+        SendToStarted("Update");
         StepCoroutines();
-        foreach (var c in LiveComponents().ToArray())
-            if (c is Behaviour b && b.enabled && c.started && !c.destroyed)
-                Send(c, "LateUpdate");
-        foreach (var c in LiveComponents().ToArray())
-            if (c is Behaviour b && b.enabled && c.started && !c.destroyed)
-                Send(c, "OnGUI");
+        SendToStarted("LateUpdate");
+        SendToStarted("OnGUI");
         foreach (var obj in PendingDestroy.ToArray())
             DestroyNow(obj);
         PendingDestroy.Clear();
+    }
+
+    /// <summary>Sends the message to every enabled behaviour that has started.</summary>
+    private static void SendToStarted(string message)
+    {
+        foreach (var c in LiveComponents().ToArray())
+            if (c is Behaviour b && b.enabled && c.started && !c.destroyed)
+                Send(c, message);
     }
 
     public static void Run(int frames)
