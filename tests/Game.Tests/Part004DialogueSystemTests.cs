@@ -104,6 +104,10 @@ public class Part004DialogueSystemTests
         button.OnClick();
 
         Assert.Same(offered, manager.currentConversationState.subtitle.selectedResponse);
+
+        button.Reset();
+        button.OnClick();
+        Assert.Same(offered, manager.currentConversationState.subtitle.selectedResponse);
     }
 
     [Fact]

@@ -132,7 +132,7 @@ namespace PixelCrushers.DialogueSystem
             if (DialogueManager.instance.currentDialogueEntry != null)
             {
                 DialogueEntry entry = DialogueManager.instance.currentDialogueEntry;
-                if (entry.currentResponses.Length > 0)
+                if (response != null && entry.currentResponses.Length > 0)
                 {
                     for (int i = 0; i < entry.currentResponses.Length; i++)
                     {
