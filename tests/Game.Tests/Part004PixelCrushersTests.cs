@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using PixelCrushers;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.UI;
 using UnityPlayer;
 using Xunit;
 
@@ -85,16 +86,20 @@ public class Part004PixelCrushersTests
     }
 
     [Fact]
-    public void EnableOnStartActivatesItsComponentsObjectAndNothingWithoutOne()
+    public void EnableOnStartTurnsOnItsComponentAndItsObjectAndNothingWithoutOne()
     {
         var panel = new GameObject("Panel");
         panel.SetActive(false);
         var enabler = new GameObject("Enabler").AddComponent<EnableOnStart>();
         enabler.component = panel.transform;
+        var label = new GameObject("Label").AddComponent<Text>();
+        label.enabled = false;
+        new GameObject("Label Enabler").AddComponent<EnableOnStart>().component = label;
         var idle = new GameObject("Idle").AddComponent<EnableOnStart>();
 
         Engine.Frame();
         Assert.True(panel.activeSelf);
+        Assert.True(label.enabled);
 
         panel.SetActive(false);
         typeof(EnableOnStart).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(idle, null);

@@ -9,8 +9,10 @@ namespace PixelCrushers
 
         void Start()
         {
-            // Activates the component's whole GameObject; a null reference does nothing.
+            // Activates the component's whole GameObject and enables the component itself if it is a
+            // Behaviour; a null reference does nothing.
             if (m_component != null) m_component.gameObject.SetActive(true);
+            if (m_component is Behaviour) (m_component as Behaviour).enabled = true;
         }
     }
 }
