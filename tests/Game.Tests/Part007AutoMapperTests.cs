@@ -67,12 +67,12 @@ public class Part007AutoMapperTests
     }
 
     [Fact]
-    public void OnlyWritableFieldsAndPubliclySettablePropertiesCanBeSet()
+    public void OnlyWritableFieldsAndPropertiesWithASetterCanBeSet()
     {
         Assert.True(typeof(Order).GetField(nameof(Order.Customer)).CanBeSet());
         Assert.False(typeof(Order).GetField(nameof(Order.Number)).CanBeSet());
         Assert.True(typeof(Customer).GetProperty(nameof(Customer.City)).CanBeSet());
-        Assert.False(typeof(Order).GetProperty(nameof(Order.Note)).CanBeSet());
+        Assert.True(typeof(Order).GetProperty(nameof(Order.Note)).CanBeSet());
     }
 
     [Fact]

@@ -38,7 +38,7 @@ namespace AutoMapper.Internal
         public static bool CanBeSet(this MemberInfo propertyOrField) => propertyOrField switch
         {
             FieldInfo field => !field.IsInitOnly,
-            PropertyInfo property => property.CanWrite && property.SetMethod!.IsPublic,
+            PropertyInfo property => property.CanWrite,
             _ => throw Expected(propertyOrField)
         };
         /// <summary>
