@@ -97,7 +97,7 @@ namespace LansaRo.Text.RichText
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(tagInfo);
             // The closure is passed by pointer, so native writes to its currentSpeed or speed
             // fields land in the same object the caller holds.
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+            ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_TagInfo_byref___c__DisplayClass20_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
