@@ -47,22 +47,24 @@ namespace LansaRo.Text
                 rectTransform2.anchorMin = rectTransform.anchorMin;
                 rectTransform2.anchorMax = rectTransform.anchorMax;
                 rectTransform2.pivot = rectTransform.pivot;
-                rectTransform2.localPosition = rectTransform.localPosition;
-                rectTransform2.localScale = rectTransform.localScale;
-                rectTransform2.localRotation = rectTransform.localRotation;
+                rectTransform2.localPosition = Vector3.zero;
+                rectTransform2.localScale = Vector3.one;
+                rectTransform2.localRotation = Quaternion.identity;
             }
 
             TextMeshProUGUI textMeshProUGUI = empty.AddComponent<TextMeshProUGUI>();
+            textMeshProUGUI.font = this.textMeshProUGUI.font;
             textMeshProUGUI.text = this.textMeshProUGUI.text;
             textMeshProUGUI.autoSizeTextContainer = this.textMeshProUGUI.autoSizeTextContainer;
             // The face is fully transparent, so only the outline shows and carries _color,
             // including its alpha.
-            textMeshProUGUI.color = new Color(this._color.r, this._color.g, this._color.b, 0f);
+            textMeshProUGUI.color = Color.white;
+            textMeshProUGUI.faceColor = new Color(this._color.r, this._color.g, this._color.b, 0f);
             textMeshProUGUI.outlineColor = this._color;
             textMeshProUGUI.outlineWidth = this._useDilate ? this._dilate : 0f;
-            // This writes to the shared material, so the softness value reaches every text that
-            // shares that material.
-            textMeshProUGUI.fontSharedMaterial.SetFloat("_Softness", this._useSoftness ? this._softness : 0f);
+            // This writes to the copy's own material instance, so the softness value reaches only
+            // the copy.
+            textMeshProUGUI.fontMaterial.SetFloat("_Softness", this._useSoftness ? this._softness : 0f);
             textMeshProUGUI.enableWordWrapping = this.textMeshProUGUI.enableWordWrapping;
             textMeshProUGUI.horizontalAlignment = this.textMeshProUGUI.horizontalAlignment;
             textMeshProUGUI.verticalAlignment = this.textMeshProUGUI.verticalAlignment;
@@ -75,7 +77,7 @@ namespace LansaRo.Text
                 rectTransform3.sizeDelta = rectTransform.sizeDelta;
             }
 
-            empty.transform.SetParent(base.transform);
+            empty.transform.SetParent(base.transform, false);
             // Index 0 puts the copy first among the children, so it draws before the other child
             // graphics.
             empty.transform.SetSiblingIndex(0);

@@ -8,10 +8,9 @@ namespace TMPro;
 
 public class TMP_Text : Graphic
 {
-    /// <summary>The material of the default font asset, which every text keeps until another is set.</summary>
-    private static readonly Material DefaultFontMaterial = new();
-
     private string textValue;
+
+    private Material ownMaterial;
 
     public TMP_Text(IntPtr pointer)
         : base(pointer)
@@ -38,11 +37,16 @@ public class TMP_Text : Graphic
 
     public bool autoSizeTextContainer { get; set; }
 
+    public TMP_FontAsset font { get; set; }
+
+    public Color faceColor { get; set; }
+
     public Color outlineColor { get; set; }
 
     public float outlineWidth { get; set; }
 
-    public virtual Material fontSharedMaterial => DefaultFontMaterial;
+    /// <summary>This text's own material, made on first use, so a value set on it reaches no other text.</summary>
+    public Material fontMaterial => ownMaterial ??= new Material();
 
     public bool enableWordWrapping { get; set; } = true;
 

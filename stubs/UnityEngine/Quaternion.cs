@@ -7,4 +7,6 @@ public struct Quaternion
     public float y;
     public float z;
     public float w;
+
+    public static Quaternion identity => new Quaternion { w = 1f };
 }

@@ -28,9 +28,9 @@ public class Transform : Component
 
     public Vector3 localPosition { get; set; }
 
-    public Vector3 localScale { get; set; } = new Vector3 { x = 1f, y = 1f, z = 1f };
+    public Vector3 localScale { get; set; } = Vector3.one;
 
-    public Quaternion localRotation { get; set; } = new Quaternion { w = 1f };
+    public Quaternion localRotation { get; set; } = Quaternion.identity;
 
     public Transform GetChild(int index) => children[index];
 
@@ -42,6 +42,10 @@ public class Transform : Component
         parentTransform = p;
         p?.children.Add(this);
     }
+
+    /// <summary>The stand-in keeps no world pose, so the local values stay whether or not the world
+    /// pose is to stay.</summary>
+    public void SetParent(Transform p, bool worldPositionStays) => SetParent(p);
 
     /// <summary>Moves the transform to that place among its parent's children (clamped).</summary>
     public void SetSiblingIndex(int index)

@@ -6,4 +6,8 @@ public struct Vector3
     public float x;
     public float y;
     public float z;
+
+    public static Vector3 zero => default;
+
+    public static Vector3 one => new Vector3 { x = 1f, y = 1f, z = 1f };
 }

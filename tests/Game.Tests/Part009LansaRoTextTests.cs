@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 using LansaRo.Text;
 using LansaRo.Text.RichText;
 using TMPro;
@@ -25,8 +26,10 @@ public class Part009LansaRoTextTests
         Assert.Equal(0, bare.transform.childCount);
 
         var label = new GameObject("Label");
+        label.AddComponent<RectTransform>().localPosition = new Vector3 { x = 40f };
         var text = label.AddComponent<TextMeshProUGUI>();
         text.text = "Hello";
+        text.font = new TMP_FontAsset(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TMP_FontAsset>.NativeClassPtr));
         new GameObject("Icon").transform.SetParent(label.transform);
 
         var underlay = label.AddComponent<TextMeshProUnderlay>();
@@ -36,8 +39,11 @@ public class Part009LansaRoTextTests
         Assert.Equal(underlay._fontName, child.name);
         var copy = child.GetComponent<TextMeshProUGUI>();
         Assert.Equal("Hello", copy.text);
+        Assert.Same(text.font, copy.font);
+        Assert.Equal(Vector3.zero, child.GetComponent<RectTransform>().localPosition);
         Assert.Equal(underlay._color, copy.outlineColor);
-        Assert.Equal(new Color(underlay._color.r, underlay._color.g, underlay._color.b, 0f), copy.color);
+        Assert.Equal(Color.white, copy.color);
+        Assert.Equal(new Color(underlay._color.r, underlay._color.g, underlay._color.b, 0f), copy.faceColor);
     }
 
     [Fact]
