@@ -33,12 +33,12 @@ namespace InputSystemWrapper
             // last character, so both forms compare against the same pattern.
             string input;
             // Api 이전에 입력된 비 표본 바인딩을 처리합니다.
-            if (!controlPath.EndsWith('>'))
-                input = string.Concat(controlPath, '>');
-            else if (!controlPath.EndsWith("><"))
-                input = controlPath;
-            else
+            if (controlPath.EndsWith("><"))
                 input = controlPath[0..^1];
+            else if (!controlPath.EndsWith('>'))
+                input = string.Concat(controlPath, '>');
+            else
+                input = controlPath;
 
             // Throws if control is null; the null-forgiving operator only silences the warning.
             return input == $"<{this.control!.device.layout}>/{this.control.name}>";

@@ -215,6 +215,7 @@ public class Part013InputSystemWrapperTests
 
         Assert.True(part.IsControlPath("<Keyboard>/space"));
         Assert.True(part.IsControlPath("<Keyboard>/space>"));
+        Assert.True(part.IsControlPath("<Keyboard>/space><"));
         Assert.False(part.IsControlPath("<Keyboard>/enter"));
         Assert.False(part.IsControlPath(""));
     }
