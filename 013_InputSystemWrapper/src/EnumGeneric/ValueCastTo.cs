@@ -141,13 +141,13 @@ public class ValueCastTo<TTo> : ValueCastTo
 
     /// <summary>
     /// Lazily builds the closed generic method pointer the first time Pointer is touched, so the
-    /// MakeGenericMethod cost is paid once per TTo.
+    /// MakeGenericMethod cost is paid once per TTo and TFrom pair.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_From_Public_Static_TTo_TFrom_0
+    private sealed class MethodInfoStoreGeneric_From_Public_Static_TTo_TFrom_0<TFrom>
     {
         internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_From_Public_Static_TTo_TFrom_0, Il2CppClassPointerStore<ValueCastTo<TTo>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
         {
-            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TTo>.NativeClassPtr))
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TFrom>.NativeClassPtr))
         }))));
     }
 }
