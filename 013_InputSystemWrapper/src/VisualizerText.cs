@@ -91,7 +91,7 @@ namespace InputSystemWrapper
         private void RefreshData()
         {
             //先に変換処理
-            if (regex is not null)
+            if (regex is not null && this.data is not null)
             {
                 // Only runs when the static regex is set; otherwise convertedData keeps its last
                 // value, such as the one set by SetText or SetTextOnly.

@@ -236,6 +236,11 @@ public class Part013InputSystemWrapperTests
             visualizer.Refresh();
             Assert.Equal("[Space] or ${Fire}", visualizer.text.text);
 
+            visualizer.Clear();
+            visualizer.Refresh();
+            Assert.Null(visualizer.text.text);
+
+            visualizer.SetText("Jump or Fire");
             visualizer.onOverrideText = converted => converted.ToUpperInvariant();
             visualizer.Refresh();
             Assert.Equal("[SPACE] OR ${FIRE}", visualizer.text.text);
