@@ -66,13 +66,13 @@ namespace SaveConverterTool
             }
 
             // Backwards again, because matching fish are removed in place.
-            for (var i = fishfarmToken["fish_instance_list"].Count() - 1; i >= 0; i--)
+            for (var i = (fishfarmToken?["fish_instance_list"].Count() ?? 0) - 1; i >= 0; i--)
             {
                 var fishsInstanceToken = fishfarmToken["fish_instance_list"][i];
                 // Fish ids look like single-bit flags: the base-2 log gives the bit index that the
                 // night fish list stores. For example, an id of 8 gives 3 and an id of 1 gives 0.
                 var id = ((int)(float)Math.Log(fishsInstanceToken["Id"].ToObject<int>(), 2));
-                if (nightFishIdList.Contains(id))
+                if (nightFishIdList != null && nightFishIdList.Contains(id))
                 {
                     fishsInstanceToken.Remove();
                 }

@@ -34,6 +34,19 @@ public class Part015SaveConverterToolTests
     }
 
     [Fact]
+    public void GD14ConvertsASaveWithoutTheFishFarmOrTheNightFishList()
+    {
+        var withoutFarm = JObject.Parse("{ 'OwnedObjectList': [ { 'Id': 200, 'NightFishIdList': [ 0 ] } ], 'Areas': [] }");
+        var withoutNightFish = JObject.Parse("{ 'OwnedObjectList': [ { 'Id': 9250, 'fish_instance_list': [ { 'Id': 1 } ] } ], 'Areas': [] }");
+
+        new SaveConverter_GD_14().ConvertToTargetVersion(withoutFarm);
+        new SaveConverter_GD_14().ConvertToTargetVersion(withoutNightFish);
+
+        Assert.Empty(withoutFarm["OwnedObjectList"]);
+        Assert.Single(withoutNightFish["OwnedObjectList"][0]["fish_instance_list"]);
+    }
+
+    [Fact]
     public void CheckTypeKeepsIntegersAndFloatsApart()
     {
         var values = JObject.Parse("{ 'whole': 1, 'real': 1.0 }");
