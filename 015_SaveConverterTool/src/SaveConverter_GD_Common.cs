@@ -240,11 +240,11 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 745708, RefRangeEnd = 745709, XrefRangeStart = 745654, XrefRangeEnd = 745708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass11_0_0(ref __c__DisplayClass11_0 c)
     {
-        // The struct is passed by reference, so the argument is the pointer to the boxed value.
+        // The struct is passed by reference, so the argument is the pointer to the unboxed struct data.
         // Changes the native method makes to its token fields are visible through c afterwards.
         IntPtr* intPtr = stackalloc IntPtr[1]
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(c)
+            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c))
         };
         // The method is static, so the instance pointer is IntPtr.Zero.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass11_0_0, IntPtr.Zero, (void**)intPtr, out var ex);
