@@ -1,35 +1,49 @@
 using System;
+using System.Collections.Generic;
 
 namespace UniRx;
 
 /// <summary>
-/// Runs each scheduled action on a thread-pool thread; disposing the returned handle before the
-/// action starts cancels it.
+/// Runs each scheduled action on the calling thread: at once when the thread is running no action
+/// of this scheduler, else queued until the running one and those queued before it end. Disposing
+/// the returned handle before the action starts cancels it.
 /// </summary>
-public sealed class ThreadPoolScheduler : IScheduler
+public sealed class CurrentThreadScheduler : IScheduler
 {
+    [ThreadStatic]
+    private static Queue<Action> queue;
+
     public DateTimeOffset Now => DateTimeOffset.UtcNow;
 
     public IDisposable Schedule(Action action)
     {
         var cancel = new Cancel();
-        System.Threading.ThreadPool.QueueUserWorkItem(_ =>
+        if (queue != null)
         {
-            if (!cancel.IsDisposed)
-                action();
-        });
+            queue.Enqueue(() =>
+            {
+                if (!cancel.IsDisposed)
+                    action();
+            });
+            return cancel;
+        }
+        queue = new Queue<Action>();
+        try
+        {
+            action();
+            while (queue.Count > 0)
+                queue.Dequeue()();
+        }
+        finally
+        {
+            queue = null;
+        }
         return cancel;
     }
 
-    /// <summary>
-    /// Whether the main-thread scheduler (the MainThreadDispatcher) is running, so that work can
-    /// be handed back to the main thread.
-    /// </summary>
-    public static bool IsMainThreadSchedulerRunning() => MainThreadDispatcher.IsInitialized;
-
     private sealed class Cancel : IDisposable
     {
-        public volatile bool IsDisposed;
+        public bool IsDisposed;
 
         public void Dispose() => IsDisposed = true;
     }

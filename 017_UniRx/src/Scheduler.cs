@@ -5,6 +5,6 @@ namespace UniRx;
 /// </summary>
 public static class Scheduler
 {
-    /// <summary>Runs work on the thread pool.</summary>
-    public static readonly IScheduler ThreadPool = new ThreadPoolScheduler();
+    /// <summary>Runs work on the calling thread, one action after another.</summary>
+    public static readonly IScheduler CurrentThread = new CurrentThreadScheduler();
 }

@@ -133,12 +133,12 @@ public class Part017UniRxTests
     [Fact]
     public void TimeIntervalObservableSubscribesItsSourceAndPassesTheEndDownstream()
     {
-        Assert.Throws<ArgumentNullException>(() => new TimeIntervalObservable<int>(null, Scheduler.ThreadPool));
+        Assert.Throws<ArgumentNullException>(() => new TimeIntervalObservable<int>(null, Scheduler.CurrentThread));
 
         var source = new NativeSource();
-        var observable = new TimeIntervalObservable<int>(source, Scheduler.ThreadPool);
+        var observable = new TimeIntervalObservable<int>(source, Scheduler.CurrentThread);
         Assert.Same(source, observable.source);
-        Assert.Same(Scheduler.ThreadPool, observable.scheduler);
+        Assert.Same(Scheduler.CurrentThread, observable.scheduler);
 
         observable.SubscribeCore(null, null);
         var interval = Il2CppObjectPool.Get<TimeIntervalObservable<int>.TimeInterval>(source.Observer.Pointer);

@@ -6,7 +6,7 @@ namespace UniRx.Operators;
 public class TimeIntervalObservable<T> : OperatorObservableBase<UniRx.TimeInterval<T>>
 {
 	public TimeIntervalObservable(Il2CppSystem.IObservable<T> source, UniRx.IScheduler scheduler)
-		: base(ThreadPoolScheduler.IsMainThreadSchedulerRunning() && scheduler == Scheduler.ThreadPool)
+		: base(scheduler == Scheduler.CurrentThread)
 	{
 		if (source == null)
 		{
