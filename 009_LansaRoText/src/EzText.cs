@@ -319,7 +319,7 @@ public class EzText : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCharInfoFromClosure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Like the other reference getters, a zero result maps to null rather than to a wrapper

@@ -85,10 +85,10 @@ public class SaveConverter_GD_03 : SaveConverterBase
     [CachedScanResults(RefRangeStart = 740377, RefRangeEnd = 740378, XrefRangeStart = 740260, XrefRangeEnd = 740377, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass6_0_0(ref SaveConverter_GD_03.__c__DisplayClass6_0 c)
     {
-        // The display class is passed as its native pointer; the by-ref parameter is not written
-        // back on the managed side.
+        // The display class is passed as the pointer to its unboxed data, so what the native method
+        // writes there shows through c.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = Il2CppObjectBaseToPtrNotNull(c);
+        *args = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(c));
         IntPtr intPtr;
         // A zero instance pointer is passed because the target method is static.
         IL2CPP.il2cpp_runtime_invoke(SaveConverter_GD_03.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_0, (IntPtr)0, (void**)args, out intPtr);
@@ -100,7 +100,7 @@ public class SaveConverter_GD_03 : SaveConverterBase
     public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass6_0_1(ref SaveConverter_GD_03.__c__DisplayClass6_0 c)
     {
         IntPtr* args = stackalloc IntPtr[1];
-        *args = Il2CppObjectBaseToPtrNotNull(c);
+        *args = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(c));
         IntPtr intPtr;
         IL2CPP.il2cpp_runtime_invoke(SaveConverter_GD_03.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_1, (IntPtr)0, (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -148,7 +148,7 @@ namespace SaveConverterTool
 		{
 			nint exception = 0;
 			nint* args = stackalloc nint[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)closure);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)closure));
 			// Static methods are invoked with a zero instance pointer; the closure is the only
 			// argument, passed as the first entry of the argument array.
 			IL2CPP.il2cpp_runtime_invoke(method, (nint)0, (void**)args, ref exception);

@@ -108,7 +108,7 @@ public class SaveConverter_GD_09 : SaveConverterBase
     public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass6_0_PDM_0(ref __c__DisplayClass6_0 c)
     {
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
         IntPtr exc;
         // This is a static method, so there is no instance and a zero pointer is passed.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_PDM_0, IntPtr.Zero, (void**)ptr, out exc);

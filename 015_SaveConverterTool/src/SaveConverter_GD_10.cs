@@ -93,10 +93,10 @@ namespace SaveConverterTool
 		public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass6_0_0(ref SaveConverter_GD_10.__c__DisplayClass6_0 c)
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = c.Pointer;
+			*ptr = IL2CPP.il2cpp_object_unbox(c.Pointer);
 			IntPtr intPtr;
 			// The static target takes IntPtr.Zero as its instance, and the argument slot carries
-			// the pointer of c.
+			// the pointer to c's unboxed data.
 			IL2CPP.il2cpp_runtime_invoke(SaveConverter_GD_10.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

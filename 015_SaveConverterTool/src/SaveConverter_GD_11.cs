@@ -86,7 +86,7 @@ namespace SaveConverterTool
 		public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass6_0_0(ref SaveConverter_GD_11.__c__DisplayClass6_0 c)
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = c.Pointer;
+			*ptr = IL2CPP.il2cpp_object_unbox(c.Pointer);
 			IntPtr intPtr;
 			// The call is static, so IntPtr.Zero takes the place of the instance.
 			IL2CPP.il2cpp_runtime_invoke(SaveConverter_GD_11.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_0, IntPtr.Zero, (void**)ptr, out intPtr);
