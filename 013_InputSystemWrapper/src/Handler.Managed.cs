@@ -3,7 +3,7 @@ using System;
 namespace InputSystemWrapper;
 
 /// <summary>
-/// The piece of Handler that the asset's plain logic reads (InputAsset.8.cs): whether the handler is
+/// The piece of Handler that the asset's plain logic reads (InputAsset.HandlersAndMaps.cs): whether the handler is
 /// the asset's current one, its options, and the switch of the asset's current map.
 /// </summary>
 public partial class Handler

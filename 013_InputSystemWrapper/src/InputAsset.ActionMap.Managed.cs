@@ -27,7 +27,7 @@ namespace InputSystemWrapper
                 public bool m_DoNotChangeHandler;
             }
 
-            /// <summary>The piece of the map's visualizer that declares the native handles its static constructor resolves (InputAsset.6.cs).</summary>
+            /// <summary>The piece of the map's visualizer that declares the native handles its static constructor resolves (InputAsset.MapVisualizerAndEntry.cs).</summary>
             public partial class Visualizer
             {
                 private static readonly IntPtr NativeFieldInfoPtr_binding;

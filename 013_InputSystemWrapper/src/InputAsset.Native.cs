@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace InputSystemWrapper;
 
 /// <summary>
-/// The piece of InputAsset that declares the native handles its static constructor (InputAsset.11.cs)
+/// The piece of InputAsset that declares the native handles its static constructor (InputAsset.StaticConstructor.cs)
 /// resolves, and the native virtual that makes the asset's entry.
 /// </summary>
 public abstract partial class InputAsset
