@@ -131,55 +131,55 @@ namespace SaveConverterTool
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 740796, RefRangeEnd = 740797, XrefRangeStart = 740770, XrefRangeEnd = 740796, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_0(ref SaveConverter_GD_05.__c__DisplayClass6_0 A_0)
+		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_0(ref SaveConverter_GD_05.__c__DisplayClass6_0 c)
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(A_0));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 740866, RefRangeEnd = 740867, XrefRangeStart = 740797, XrefRangeEnd = 740866, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_1(ref SaveConverter_GD_05.__c__DisplayClass6_0 A_0)
+		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_1(ref SaveConverter_GD_05.__c__DisplayClass6_0 c)
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(A_0));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_1, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 740957, RefRangeEnd = 740958, XrefRangeStart = 740867, XrefRangeEnd = 740957, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_2(ref SaveConverter_GD_05.__c__DisplayClass6_0 A_0)
+		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_2(ref SaveConverter_GD_05.__c__DisplayClass6_0 c)
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(A_0));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_2, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 741069, RefRangeEnd = 741070, XrefRangeStart = 740958, XrefRangeEnd = 741069, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_3(ref SaveConverter_GD_05.__c__DisplayClass6_0 A_0)
+		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_3(ref SaveConverter_GD_05.__c__DisplayClass6_0 c)
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(A_0));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_3, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 741139, RefRangeEnd = 741140, XrefRangeStart = 741070, XrefRangeEnd = 741139, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_4(ref SaveConverter_GD_05.__c__DisplayClass6_0 A_0)
+		public static unsafe void Method_Internal_Static_Void_byref___c__DisplayClass6_0_4(ref SaveConverter_GD_05.__c__DisplayClass6_0 c)
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(A_0));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_4, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
