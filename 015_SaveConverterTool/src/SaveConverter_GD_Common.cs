@@ -45,7 +45,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr = default(nint);
             IntPtr* intPtr = (IntPtr*)(void*)null;
             // The method is looked up on the object's runtime class, not called through the stored
             // pointer directly, so a native override in a subclass is the one that runs.
@@ -65,7 +64,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr = default(nint);
             IntPtr* intPtr = (IntPtr*)(void*)null;
             // This uses the same virtual lookup as PrevVersionNumber, so a subclass can report a
             // different target version.
@@ -82,7 +80,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr = default(nint);
             IntPtr* intPtr = (IntPtr*)(void*)null;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TargetType_Public_Virtual_get_SaveDataType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -97,7 +94,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public override unsafe void ConvertToTargetVersion(Newtonsoft.Json.Linq.JObject rootObj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr = default(nint);
         // The argument block holds one pointer per parameter, in declaration order. A null rootObj
         // is passed as a zero pointer, and the native method decides how to handle it.
         IntPtr* ptr2 = stackalloc IntPtr[1]
@@ -115,7 +111,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public virtual unsafe void ConvertCommon(Newtonsoft.Json.Linq.JObject rootObj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr = default(nint);
         IntPtr* ptr2 = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(rootObj)
@@ -131,7 +126,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public unsafe void Convert_InterMission(Newtonsoft.Json.Linq.JObject rootObj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr = default(nint);
         IntPtr* ptr2 = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(rootObj)
@@ -147,7 +141,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public unsafe void Convert_Mission_Niamo(Newtonsoft.Json.Linq.JObject rootObj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr = default(nint);
         IntPtr* ptr2 = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(rootObj)
@@ -180,7 +173,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public unsafe void Convert_Clione(Newtonsoft.Json.Linq.JObject rootObj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr = default(nint);
         IntPtr* ptr2 = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(rootObj)
@@ -194,7 +186,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public unsafe void Convert_SquidBossItem(Newtonsoft.Json.Linq.JObject rootObj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr = default(nint);
         IntPtr* ptr2 = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(rootObj)
@@ -208,7 +199,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public unsafe void Convert_Mission_Maro01(Newtonsoft.Json.Linq.JObject rootObj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint ptr = default(nint);
         IntPtr* ptr2 = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(rootObj)
@@ -256,8 +246,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
     public unsafe SaveConverter_GD_Common()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveConverter_GD_Common>.NativeClassPtr))
     {
-        IntPtr ptr = default(nint);
-        IntPtr zero = IntPtr.Zero;
         // The constructor takes no arguments, so a null argument block is passed.
         IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -417,7 +405,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
         public unsafe int _Convert_Unidentified_b__10_0(Newtonsoft.Json.Linq.JObject elem)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr = default(nint);
             IntPtr* ptr2 = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(elem)
@@ -432,7 +419,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
         public unsafe int _Convert_BossItems_b__14_0(Newtonsoft.Json.Linq.JObject elem)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr = default(nint);
             IntPtr* ptr2 = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(elem)
@@ -466,8 +452,6 @@ public partial class SaveConverter_GD_Common : SaveConverterBase
         public unsafe __c()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
-            IntPtr ptr = default(nint);
-            IntPtr zero = IntPtr.Zero;
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
