@@ -7,7 +7,6 @@ using UnityEngine.InputSystem.Layouts;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppSubType = Il2CppSystem;
 
 namespace InputSystemWrapper
 {
@@ -17,7 +16,7 @@ namespace InputSystemWrapper
 		{
 			public partial class Input : InputSystemWrapper.Input
 			{
-				public sealed partial class __c__DisplayClass12_0 : Il2CppSubType.Object
+				public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
 				{
 					// Properties
 					public unsafe InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Action action
@@ -82,7 +81,7 @@ namespace InputSystemWrapper
 				}
 
 				[ObfuscatedName("InputSystemWrapper.InputAsset`2/ActionMap`1/Input/<>c__DisplayClass15_0")]
-				public sealed class __c__DisplayClass15_0 : Il2CppSubType.Object
+				public sealed class __c__DisplayClass15_0 : Il2CppSystem.Object
 				{
 					// Fields
 					private static readonly nint NativeFieldInfoPtr_key;
@@ -192,11 +191,11 @@ namespace InputSystemWrapper
 						// the three type arguments. The array order TEnumScheme, TEnumMap,
 						// TEnumAction must match the generic parameter order, or a different
 						// native class is bound.
-						Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input.__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input>.NativeClassPtr, "<>c__DisplayClass15_0"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSubType.Type>(new Il2CppSubType.Type[]
+						Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input.__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input>.NativeClassPtr, "<>c__DisplayClass15_0"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 						{
-							Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumScheme>.NativeClassPtr)),
-							Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumMap>.NativeClassPtr)),
-							Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumAction>.NativeClassPtr))
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumScheme>.NativeClassPtr)),
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumMap>.NativeClassPtr)),
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumAction>.NativeClassPtr))
 						})).TypeHandle.value);
 						// Runs the native class initializer before any field or method lookup, so
 						// native static state exists before an instance is created or a member is
@@ -225,7 +224,7 @@ namespace InputSystemWrapper
 				}
 
 				[ObfuscatedName("InputSystemWrapper.InputAsset`2/ActionMap`1/Input/<>c__DisplayClass35_0")]
-				public sealed class __c__DisplayClass35_0 : Il2CppSubType.Object
+				public sealed class __c__DisplayClass35_0 : Il2CppSystem.Object
 				{
 					// Fields
 					private static readonly nint NativeFieldInfoPtr_coolTime;
@@ -281,11 +280,11 @@ namespace InputSystemWrapper
 					{
 						// Same resolution as the other display class. The three type arguments
 						// must stay in parameter order.
-						Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input.__c__DisplayClass35_0>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input>.NativeClassPtr, "<>c__DisplayClass35_0"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSubType.Type>(new Il2CppSubType.Type[]
+						Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input.__c__DisplayClass35_0>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input>.NativeClassPtr, "<>c__DisplayClass35_0"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 						{
-							Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumScheme>.NativeClassPtr)),
-							Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumMap>.NativeClassPtr)),
-							Il2CppSubType.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumAction>.NativeClassPtr))
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumScheme>.NativeClassPtr)),
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumMap>.NativeClassPtr)),
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumAction>.NativeClassPtr))
 						})).TypeHandle.value);
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input.__c__DisplayClass35_0>.NativeClassPtr);
 						nint classPtr = Il2CppClassPointerStore<InputAsset<TEnumScheme, TEnumMap>.ActionMap<TEnumAction>.Input.__c__DisplayClass35_0>.NativeClassPtr;
@@ -304,7 +303,7 @@ namespace InputSystemWrapper
 				// Nested Types
 				[Serializable]
 				[ObfuscatedName("InputSystemWrapper.InputAsset`2/ActionMap`1/Input/<>c")]
-				public sealed partial class __c : Il2CppSubType.Object
+				public sealed partial class __c : Il2CppSystem.Object
 				{
 					// Fields
 					private static readonly nint NativeFieldInfoPtr___9;
