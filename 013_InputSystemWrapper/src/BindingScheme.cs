@@ -74,14 +74,14 @@ namespace InputSystemWrapper
             // in its groups.
             BindingSingle binding = null;
             if (inputBinding.groups.Contains(ProviderHelper.ControlScheme[XRInputProvider.Ctrl.Scheme]))
-                binding = XRInputProvider.Ctrl.Queue.Dequeue();
+                XRInputProvider.Ctrl.Queue.TryDequeue(out binding);
             else if (inputBinding.groups.Contains(ProviderHelper.ControlScheme[KeyboardInputProvider.Navi.Scheme]))
-                binding = KeyboardInputProvider.Navi.Queue.Dequeue();
+                KeyboardInputProvider.Navi.Queue.TryDequeue(out binding);
 
-            // Throws when groups match neither scheme or the chosen queue is empty.
-            binding!.SetKey(inputBinding.effectivePath ?? "");
+            // Null when groups match neither scheme or the chosen queue is empty.
+            binding?.SetKey(inputBinding.effectivePath ?? "");
 
-            return binding!;
+            return binding;
         }
     }
 }

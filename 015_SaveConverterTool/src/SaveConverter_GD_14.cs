@@ -16,8 +16,6 @@ namespace SaveConverterTool
             var ownedObjectListToken = rootObj["OwnedObjectList"];
             JToken fishfarmToken = null;
             List<int> nightFishIdList = null;
-            // Walks backwards because entries holding NightFishIdList are removed from this same
-            // list while it is being iterated.
             for (var i = ownedObjectListToken.Count() - 1; i >= 0; i--)
             {
                 var ownedObjectToken = ownedObjectListToken[i];
@@ -47,7 +45,7 @@ namespace SaveConverterTool
                 if (ownedObjectToken["NightFishIdList"] != null)
                 {
                     nightFishIdList = ownedObjectToken["NightFishIdList"].ToObject<List<int>>();
-                    ownedObjectToken.Remove();
+                    ownedObjectToken["NightFishIdList"].Parent.Remove();
                 }
             }
 

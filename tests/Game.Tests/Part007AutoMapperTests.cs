@@ -47,8 +47,12 @@ public class Part007AutoMapperTests
     }
 
     [Fact]
-    public void CreateCtorGivesADictionaryForAnIDictionary() =>
+    public void CreateCtorGivesACollectionForACollectionInterfaceAndAnEmptyArrayForAnArray()
+    {
         Assert.IsType<Dictionary<string, int>>(DelegateFactory.CreateCtor(typeof(IDictionary<string, int>))());
+        Assert.IsType<HashSet<int>>(DelegateFactory.CreateCtor(typeof(ISet<int>))());
+        Assert.Empty(Assert.IsType<int[]>(DelegateFactory.CreateCtor(typeof(int[]))()));
+    }
 
     [Fact]
     public void CreateCtorForAnAbstractClassGivesAFactoryThatThrows() =>

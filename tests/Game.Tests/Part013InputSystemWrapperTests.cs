@@ -1,6 +1,7 @@
 using System.Text.RegularExpressions;
 using Il2CppInterop.Runtime;
 using InputSystemWrapper;
+using LansaRo.BindingSystem;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
@@ -206,6 +207,21 @@ public class Part013InputSystemWrapperTests
 
         Assert.True(composite.isComposite);
         Assert.All(parts, part => Assert.Equal("<Gamepad>/leftStick", part.key));
+    }
+
+    [Fact]
+    public void CreateTakesAPooledBindingOfTheGroupsSchemeAndNoneWhereThereIsNone()
+    {
+        ProviderHelper.ControlScheme["XR"] = XRInputProvider.Ctrl.Scheme = new Part();
+        ProviderHelper.ControlScheme["Keyboard"] = KeyboardInputProvider.Navi.Scheme = new Part();
+        var pooled = new Part();
+        KeyboardInputProvider.Navi.Queue.Enqueue(pooled);
+
+        Assert.Same(pooled, BindingSingle.Create(new InputBinding { groups = "Keyboard", effectivePath = "<Keyboard>/space" }, null));
+        Assert.Equal("<Keyboard>/space", pooled.key);
+        Assert.Null(BindingSingle.Create(new InputBinding { groups = "Keyboard" }, null));
+        Assert.Null(BindingSingle.Create(new InputBinding { groups = "Gamepad" }, null));
+        Assert.Null(BindingSingle.Create(new InputBinding { isComposite = true, name = "2D Vector", groups = "Gamepad" }, null));
     }
 
     [Fact]

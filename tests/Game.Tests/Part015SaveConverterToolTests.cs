@@ -13,8 +13,7 @@ public class Part015SaveConverterToolTests
         var root = JObject.Parse(@"{
             'OwnedObjectList': [
                 { 'Id': 100, 'InstanceIdList': [ 1, 4294967295, 4294967296, 5000000000, 7 ] },
-                { 'Id': 200, 'NightFishIdList': [ 1, 3 ] },
-                { 'Id': 9250, 'fish_instance_list': [ { 'Id': 1 }, { 'Id': 2 }, { 'Id': 4 }, { 'Id': 8 }, { 'Id': 16 } ] }
+                { 'Id': 9250, 'NightFishIdList': [ 1, 3 ], 'fish_instance_list': [ { 'Id': 1 }, { 'Id': 2 }, { 'Id': 4 }, { 'Id': 8 }, { 'Id': 16 } ] }
             ],
             'Areas': [
                 { 'AreaAccessData': [ { 'isNightLock': true, 'isNightRelease': false }, { 'isNightLock': false, 'isNightRelease': false } ] },
@@ -28,6 +27,7 @@ public class Part015SaveConverterToolTests
         Assert.Equal(new[] { 100, 9250 }, owned.Select(o => (int)o["Id"]));
         Assert.Equal(new[] { 1L, 4294967295L, 7L }, owned[0]["InstanceIdList"].Select(id => (long)id));
         Assert.Equal(new[] { 1, 4, 16 }, owned[1]["fish_instance_list"].Select(f => (int)f["Id"]));
+        Assert.Null(owned[1]["NightFishIdList"]);
         var access = root["Areas"].SelectMany(a => a["AreaAccessData"]).ToList();
         Assert.Equal(new[] { false, false, false }, access.Select(a => (bool)a["isNightLock"]));
         Assert.Equal(new[] { true, false, true }, access.Select(a => (bool)a["isNightRelease"]));
@@ -42,7 +42,8 @@ public class Part015SaveConverterToolTests
         new SaveConverter_GD_14().ConvertToTargetVersion(withoutFarm);
         new SaveConverter_GD_14().ConvertToTargetVersion(withoutNightFish);
 
-        Assert.Empty(withoutFarm["OwnedObjectList"]);
+        Assert.Equal(200, (int)withoutFarm["OwnedObjectList"].Single()["Id"]);
+        Assert.Null(withoutFarm["OwnedObjectList"][0]["NightFishIdList"]);
         Assert.Single(withoutNightFish["OwnedObjectList"][0]["fish_instance_list"]);
     }
 

@@ -53,9 +53,9 @@ namespace AutoMapper.Execution
             if (type.IsArray)
             {
                 var mapRank = type.GetArrayRank();
-                // Only single-dimension arrays can be created; other ranks become an expression
-                // that throws when run.
-                return mapRank == 1 ? CreateCollection(type, type) : InvalidType(type, "an array with rank other than one");
+                // Only single-dimension arrays can be created, as empty arrays; other ranks become an
+                // expression that throws when run.
+                return mapRank == 1 ? NewArrayBounds(type.GetElementType(), Constant(0)) : InvalidType(type, "an array with rank other than one");
             }
 
             if (type.IsInterface)
@@ -104,7 +104,7 @@ namespace AutoMapper.Execution
             return typeof(ProjectionMode).IsAssignableFrom(type)
                 ? Default(type)
                 : (typeof(ICollection).IsAssignableFrom(type) && type.HasDefaultConstructor()) ||
-                    (type.IsInterface && (collectionType = typeof(ICollection).IsAssignableFrom(collectionType) ? collectionType : type) != null)
+                    (type.IsInterface && (collectionType = typeof(IEnumerable).IsAssignableFrom(collectionType) ? collectionType : type) != null)
                     ? New(collectionType)
                     : type.IsArray
                         ? InvalidType(type, "an array")

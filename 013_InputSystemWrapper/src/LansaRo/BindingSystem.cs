@@ -5,8 +5,8 @@ using InputSystemWrapper;
 namespace LansaRo.BindingSystem
 {
     /// <summary>
-    /// The control schemes by name (the binding group their bindings carry) and back
-    /// (BindingSingle.Create looks a scheme up both ways).
+    /// The control schemes by name (the binding group their bindings carry; an unknown name has
+    /// none) and back (BindingSingle.Create looks a scheme up both ways).
     /// </summary>
     public static class ProviderHelper
     {
@@ -18,7 +18,7 @@ namespace LansaRo.BindingSystem
 
             public BindingSingle this[string name]
             {
-                get => schemes[name];
+                get => schemes.GetValueOrDefault(name);
                 set => schemes[name] = value;
             }
 
